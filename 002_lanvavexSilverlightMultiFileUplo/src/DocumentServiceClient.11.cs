@@ -1,7 +1,5 @@
 namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
     /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class DocumentServiceClient : System.ServiceModel.ClientBase<IDocumentService>, IDocumentService {
         /// <remarks/>
         public event System.EventHandler<SecurityPoliciesGetCompletedEventArgs> SecurityPoliciesGetCompleted;

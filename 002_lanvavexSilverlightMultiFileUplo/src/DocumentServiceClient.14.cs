@@ -3,6 +3,26 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
     
     public partial class DocumentServiceClient : System.ServiceModel.ClientBase<IDocumentService>, IDocumentService {
         
+        private System.EventHandler<QueryExportJSONCompletedEventArgs> ly;
+        private System.EventHandler<RenderPagesCompletedEventArgs> lz;
+        private System.EventHandler<RenderPagesJSONCompletedEventArgs> ma;
+        private System.EventHandler<AdhocRenderPagesCompletedEventArgs> mb;
+        private System.EventHandler<AdhocRenderPagesJSONCompletedEventArgs> mc;
+        private System.EventHandler<SharepointRenderPagesCompletedEventArgs> md;
+        private System.EventHandler<SharepointRenderPagesJSONCompletedEventArgs> me;
+        private System.EventHandler<FBSPWebPartRenderPagesCompletedEventArgs> mf;
+        private System.EventHandler<FBSPWebPartRenderPagesJSONCompletedEventArgs> mg;
+        private System.EventHandler<DataGetCompletedEventArgs> mh;
+        private System.EventHandler<DataGetJSONCompletedEventArgs> mi;
+        private System.EventHandler<RenderPagesAndDataGetCompletedEventArgs> mj;
+        private System.EventHandler<RenderPagesAndDataGetJSONCompletedEventArgs> mk;
+        private System.EventHandler<UserPreferencesGetCompletedEventArgs> ml;
+        private System.EventHandler<UserPreferencesGetJSONCompletedEventArgs> mm;
+        private System.EventHandler<UserPreferencesSetCompletedEventArgs> mn;
+        private System.EventHandler<UserPreferencesSetJSONCompletedEventArgs> mo;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> mp;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> mq;
+        
         /// <summary>
         /// Lock-free subscribe: rebuilds the invocation list from the snapshot and publishes it
         /// only if the field still holds that snapshot, so two concurrent subscribers cannot

@@ -1,7 +1,6 @@
 namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
     using System.ComponentModel;
     using System.ServiceModel;
-    using lanvavex.SilverlightMultiFileUpload.Contract.Messages;
     using System;
     
     
@@ -17,14 +16,14 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
             // If nobody has subscribed when the result arrives, the result and any error are
             // dropped without notice. Subscribe before starting the call, because a handler added
             // afterwards is only used if it is attached before completion.
-            if ((this.AnnotationsInfoGetJSONCompleted != null)) {
+            if ((this.bt != null)) {
                 // The state is always the InvokeAsyncCompletedEventArgs that ClientBase built for
                 // this call. It holds the object array returned by the matching OnEnd method,
                 // together with Error, Cancelled and the caller's userState.
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
                 // When the call faulted, Error is set and the handler must check it before reading
                 // the result. Results comes straight from the OnEnd method's array.
-                this.AnnotationsInfoGetJSONCompleted(this, new AnnotationsInfoGetJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bt(this, new AnnotationsInfoGetJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -102,11 +101,11 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// succeeded only from Error being null.
         /// </summary>
         private void OnInboxFTReindexCompleted(object state) {
-            if ((this.InboxFTReindexCompleted != null)) {
+            if ((this.bu != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
                 // e.Results is deliberately not passed on, because OnEndInboxFTReindex returned
                 // null.
-                this.InboxFTReindexCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.bu(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -168,9 +167,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// not see results from InboxFTReindexJSONAsync.
         /// </summary>
         private void OnInboxFTReindexJSONCompleted(object state) {
-            if ((this.InboxFTReindexJSONCompleted != null)) {
+            if ((this.bv != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.InboxFTReindexJSONCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.bv(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -226,9 +225,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// set, the response was never produced.
         /// </summary>
         private void OnChangePasswordCompleted(object state) {
-            if ((this.ChangePasswordCompleted != null)) {
+            if ((this.bw != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ChangePasswordCompleted(this, new ChangePasswordCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bw(this, new ChangePasswordCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -283,9 +282,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// ChangePasswordCompleted.
         /// </summary>
         private void OnChangePasswordJSONCompleted(object state) {
-            if ((this.ChangePasswordJSONCompleted != null)) {
+            if ((this.bx != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ChangePasswordJSONCompleted(this, new ChangePasswordJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bx(this, new ChangePasswordJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -341,9 +340,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// the response, because reading it after a failure gives no valid data.
         /// </summary>
         private void OnDocumentCheckOutCompleted(object state) {
-            if ((this.DocumentCheckOutCompleted != null)) {
+            if ((this.bz != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DocumentCheckOutCompleted(this, new DocumentCheckOutCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bz(this, new DocumentCheckOutCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -397,9 +396,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// Results from the JSON form arrive only on DocumentCheckOutJSONCompleted.
         /// </summary>
         private void OnDocumentCheckOutJSONCompleted(object state) {
-            if ((this.DocumentCheckOutJSONCompleted != null)) {
+            if ((this.ca != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DocumentCheckOutJSONCompleted(this, new DocumentCheckOutJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ca(this, new DocumentCheckOutJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -454,9 +453,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// caller.
         /// </summary>
         private void OnDocumentUndoCheckOutCompleted(object state) {
-            if ((this.DocumentUndoCheckOutCompleted != null)) {
+            if ((this.cb != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DocumentUndoCheckOutCompleted(this, new DocumentUndoCheckOutCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.cb(this, new DocumentUndoCheckOutCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -510,9 +509,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// This reports only on the JSON undo event.
         /// </summary>
         private void OnDocumentUndoCheckOutJSONCompleted(object state) {
-            if ((this.DocumentUndoCheckOutJSONCompleted != null)) {
+            if ((this.cc != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DocumentUndoCheckOutJSONCompleted(this, new DocumentUndoCheckOutJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.cc(this, new DocumentUndoCheckOutJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -566,9 +565,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// Any fault in the check-in is reported through e.Error and is not thrown to the caller.
         /// </summary>
         private void OnDocumentCheckInCompleted(object state) {
-            if ((this.DocumentCheckInCompleted != null)) {
+            if ((this.cd != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DocumentCheckInCompleted(this, new DocumentCheckInCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.cd(this, new DocumentCheckInCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -621,9 +620,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// This reports only on DocumentCheckInJSONCompleted.
         /// </summary>
         private void OnDocumentCheckInJSONCompleted(object state) {
-            if ((this.DocumentCheckInJSONCompleted != null)) {
+            if ((this.ce != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DocumentCheckInJSONCompleted(this, new DocumentCheckInJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ce(this, new DocumentCheckInJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -45,12 +45,12 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// UI thread. With no subscriber, the response and any error are dropped without notice.
         /// </summary>
         private void OnDocumentGetVersionHistoryCompleted(object state) {
-            if ((this.DocumentGetVersionHistoryCompleted != null)) {
+            if ((this.cf != null)) {
                 // InvokeAsync always passes its own InvokeAsyncCompletedEventArgs as the state, so
                 // this cast holds. Results is the array built by OnEndDocumentGetVersionHistory;
                 // it is null when Error is set.
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DocumentGetVersionHistoryCompleted(this, new DocumentGetVersionHistoryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.cf(this, new DocumentGetVersionHistoryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -117,9 +117,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// not see JSON results.
         /// </summary>
         private void OnDocumentGetVersionHistoryJSONCompleted(object state) {
-            if ((this.DocumentGetVersionHistoryJSONCompleted != null)) {
+            if ((this.cg != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DocumentGetVersionHistoryJSONCompleted(this, new DocumentGetVersionHistoryJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.cg(this, new DocumentGetVersionHistoryJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -175,9 +175,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// caller cannot learn that the change did not take effect.
         /// </summary>
         private void OnDocumentSetMasterVersionCompleted(object state) {
-            if ((this.DocumentSetMasterVersionCompleted != null)) {
+            if ((this.ch != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DocumentSetMasterVersionCompleted(this, new DocumentSetMasterVersionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ch(this, new DocumentSetMasterVersionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -225,9 +225,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnDocumentSetMasterVersionJSONCompleted(object state) {
-            if ((this.DocumentSetMasterVersionJSONCompleted != null)) {
+            if ((this.ci != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DocumentSetMasterVersionJSONCompleted(this, new DocumentSetMasterVersionJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ci(this, new DocumentSetMasterVersionJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -275,9 +275,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnDocumentGetWorkingVersionIdCompleted(object state) {
-            if ((this.DocumentGetWorkingVersionIdCompleted != null)) {
+            if ((this.cj != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DocumentGetWorkingVersionIdCompleted(this, new DocumentGetWorkingVersionIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.cj(this, new DocumentGetWorkingVersionIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -325,9 +325,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnDocumentGetWorkingVersionIdJSONCompleted(object state) {
-            if ((this.DocumentGetWorkingVersionIdJSONCompleted != null)) {
+            if ((this.ck != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DocumentGetWorkingVersionIdJSONCompleted(this, new DocumentGetWorkingVersionIdJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ck(this, new DocumentGetWorkingVersionIdJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -375,9 +375,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnDocumentGetMasterVersionIdCompleted(object state) {
-            if ((this.DocumentGetMasterVersionIdCompleted != null)) {
+            if ((this.cl != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DocumentGetMasterVersionIdCompleted(this, new DocumentGetMasterVersionIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.cl(this, new DocumentGetMasterVersionIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -425,9 +425,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnDocumentGetMasterVersionIdJSONCompleted(object state) {
-            if ((this.DocumentGetMasterVersionIdJSONCompleted != null)) {
+            if ((this.cm != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DocumentGetMasterVersionIdJSONCompleted(this, new DocumentGetMasterVersionIdJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.cm(this, new DocumentGetMasterVersionIdJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

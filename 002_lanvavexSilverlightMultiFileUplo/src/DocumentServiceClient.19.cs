@@ -45,13 +45,13 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
             // With no subscriber, the outcome is dropped, including any error, and nothing is
             // reported anywhere. Subscribe before calling BatchImportTaskCreateJSONAsync so that a
             // fast reply is not missed.
-            if ((this.BatchImportTaskCreateJSONCompleted != null)) {
+            if ((this.dk != null)) {
                 // The state object is always the InvokeAsyncCompletedEventArgs that ClientBase
                 // built from the end step and the user state.
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
                 // Results, Error, Cancelled and UserState are copied across unchanged, so the
                 // typed args hold what OnEndBatchImportTaskCreateJSON returned.
-                this.BatchImportTaskCreateJSONCompleted(this, new BatchImportTaskCreateJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dk(this, new BatchImportTaskCreateJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -131,9 +131,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// discarded.
         /// </summary>
         private void OnBatchImportTaskDeleteCompleted(object state) {
-            if ((this.BatchImportTaskDeleteCompleted != null)) {
+            if ((this.dl != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.BatchImportTaskDeleteCompleted(this, new BatchImportTaskDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dl(this, new BatchImportTaskDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -189,9 +189,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// dropped.
         /// </summary>
         private void OnBatchImportTaskDeleteJSONCompleted(object state) {
-            if ((this.BatchImportTaskDeleteJSONCompleted != null)) {
+            if ((this.dm != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.BatchImportTaskDeleteJSONCompleted(this, new BatchImportTaskDeleteJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dm(this, new BatchImportTaskDeleteJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -249,9 +249,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// Errors from End reach handlers only through e.Error. This method does not throw them.
         /// </summary>
         private void OnBatchImportTaskGetCompleted(object state) {
-            if ((this.BatchImportTaskGetCompleted != null)) {
+            if ((this.dn != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.BatchImportTaskGetCompleted(this, new BatchImportTaskGetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dn(this, new BatchImportTaskGetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -306,9 +306,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// Without a BatchImportTaskGetJSONCompleted subscriber, the reply is ignored.
         /// </summary>
         private void OnBatchImportTaskGetJSONCompleted(object state) {
-            if ((this.BatchImportTaskGetJSONCompleted != null)) {
+            if ((this.dp != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.BatchImportTaskGetJSONCompleted(this, new BatchImportTaskGetJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dp(this, new BatchImportTaskGetJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -359,9 +359,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// Dispatched on the context captured at call time. Errors arrive through e.Error.
         /// </summary>
         private void OnBatchImportTaskGetListCompleted(object state) {
-            if ((this.BatchImportTaskGetListCompleted != null)) {
+            if ((this.dq != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.BatchImportTaskGetListCompleted(this, new BatchImportTaskGetListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dq(this, new BatchImportTaskGetListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -415,9 +415,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// With no subscriber, the list result and any error are discarded.
         /// </summary>
         private void OnBatchImportTaskGetListJSONCompleted(object state) {
-            if ((this.BatchImportTaskGetListJSONCompleted != null)) {
+            if ((this.dr != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.BatchImportTaskGetListJSONCompleted(this, new BatchImportTaskGetListJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dr(this, new BatchImportTaskGetListJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -468,9 +468,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// Errors from EndBatchImportTaskUpdate arrive here as e.Error, not as exceptions.
         /// </summary>
         private void OnBatchImportTaskUpdateCompleted(object state) {
-            if ((this.BatchImportTaskUpdateCompleted != null)) {
+            if ((this.ds != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.BatchImportTaskUpdateCompleted(this, new BatchImportTaskUpdateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ds(this, new BatchImportTaskUpdateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -525,9 +525,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// Without a BatchImportTaskUpdateJSONCompleted subscriber, the outcome is dropped.
         /// </summary>
         private void OnBatchImportTaskUpdateJSONCompleted(object state) {
-            if ((this.BatchImportTaskUpdateJSONCompleted != null)) {
+            if ((this.dt != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.BatchImportTaskUpdateJSONCompleted(this, new BatchImportTaskUpdateJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dt(this, new BatchImportTaskUpdateJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -578,9 +578,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// Errors from EndBatchImportTaskRun surface only through e.Error in this event.
         /// </summary>
         private void OnBatchImportTaskRunCompleted(object state) {
-            if ((this.BatchImportTaskRunCompleted != null)) {
+            if ((this.du != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.BatchImportTaskRunCompleted(this, new BatchImportTaskRunCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.du(this, new BatchImportTaskRunCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

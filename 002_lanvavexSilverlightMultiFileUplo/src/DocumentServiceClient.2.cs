@@ -3,11 +3,34 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
     
     public partial class DocumentServiceClient : System.ServiceModel.ClientBase<IDocumentService>, IDocumentService {
         
+        private System.EventHandler<AnnotationsInfoGetCompletedEventArgs> bs;
+        private System.EventHandler<AnnotationsInfoGetJSONCompletedEventArgs> bt;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> bu;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> bv;
+        private System.EventHandler<ChangePasswordCompletedEventArgs> bw;
+        private System.EventHandler<ChangePasswordJSONCompletedEventArgs> bx;
+        private System.EventHandler<DocumentCheckOutCompletedEventArgs> bz;
+        private System.EventHandler<DocumentCheckOutJSONCompletedEventArgs> ca;
+        private System.EventHandler<DocumentUndoCheckOutCompletedEventArgs> cb;
+        private System.EventHandler<DocumentUndoCheckOutJSONCompletedEventArgs> cc;
+        private System.EventHandler<DocumentCheckInCompletedEventArgs> cd;
+        private System.EventHandler<DocumentCheckInJSONCompletedEventArgs> ce;
+        private System.EventHandler<DocumentGetVersionHistoryCompletedEventArgs> cf;
+        private System.EventHandler<DocumentGetVersionHistoryJSONCompletedEventArgs> cg;
+        private System.EventHandler<DocumentSetMasterVersionCompletedEventArgs> ch;
+        private System.EventHandler<DocumentSetMasterVersionJSONCompletedEventArgs> ci;
+        private System.EventHandler<DocumentGetWorkingVersionIdCompletedEventArgs> cj;
+        private System.EventHandler<DocumentGetWorkingVersionIdJSONCompletedEventArgs> ck;
+        private System.EventHandler<DocumentGetMasterVersionIdCompletedEventArgs> cl;
+        private System.EventHandler<DocumentGetMasterVersionIdJSONCompletedEventArgs> cm;
+        
         /// <summary>
-        /// Uses the single endpoint configured for IDocumentService in the client configuration.
-        /// ClientBase throws when that configuration has no such endpoint or has more than one.
+        /// Uses the single endpoint configured for IDocumentService in the client configuration
+        /// (ServiceReferences.ClientConfig). ClientConfig throws when that configuration has no
+        /// such endpoint or has more than one.
         /// </summary>
-        public DocumentServiceClient() {
+        public DocumentServiceClient() : 
+                base(ClientConfig.Endpoint(null, null)) {
         }
         
         /// <summary>
@@ -15,7 +38,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// contract and address all come from that element.
         /// </summary>
         public DocumentServiceClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
+                base(ClientConfig.Endpoint(endpointConfigurationName, null)) {
         }
         
         /// <summary>
@@ -24,14 +47,14 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// built.
         /// </summary>
         public DocumentServiceClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+                base(ClientConfig.Endpoint(endpointConfigurationName, new System.ServiceModel.EndpointAddress(remoteAddress))) {
         }
         
         /// <summary>
         /// Same as the string overload, but takes an address object, which can also carry headers.
         /// </summary>
         public DocumentServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+                base(ClientConfig.Endpoint(endpointConfigurationName, remoteAddress)) {
         }
         
         /// <summary>

@@ -2,8 +2,6 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class DocumentServiceClient : System.ServiceModel.ClientBase<IDocumentService>, IDocumentService {
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -23,9 +21,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
 
         private void OnBatchImportTaskRunJSONCompleted(object state) {
-            if ((this.BatchImportTaskRunJSONCompleted != null)) {
+            if ((this.dv != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.BatchImportTaskRunJSONCompleted(this, new BatchImportTaskRunJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dv(this, new BatchImportTaskRunJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -69,9 +67,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnDocumentMoveCompleted(object state) {
-            if ((this.DocumentMoveCompleted != null)) {
+            if ((this.dw != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DocumentMoveCompleted(this, new DocumentMoveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dw(this, new DocumentMoveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -115,9 +113,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnDocumentMoveJSONCompleted(object state) {
-            if ((this.DocumentMoveJSONCompleted != null)) {
+            if ((this.dx != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DocumentMoveJSONCompleted(this, new DocumentMoveJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dx(this, new DocumentMoveJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -161,9 +159,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnCaptureTemplateCreateCompleted(object state) {
-            if ((this.CaptureTemplateCreateCompleted != null)) {
+            if ((this.dy != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CaptureTemplateCreateCompleted(this, new CaptureTemplateCreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dy(this, new CaptureTemplateCreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -207,9 +205,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnCaptureTemplateCreateJSONCompleted(object state) {
-            if ((this.CaptureTemplateCreateJSONCompleted != null)) {
+            if ((this.dz != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CaptureTemplateCreateJSONCompleted(this, new CaptureTemplateCreateJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dz(this, new CaptureTemplateCreateJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -253,9 +251,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnCaptureTemplateUpdateCompleted(object state) {
-            if ((this.CaptureTemplateUpdateCompleted != null)) {
+            if ((this.ea != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CaptureTemplateUpdateCompleted(this, new CaptureTemplateUpdateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ea(this, new CaptureTemplateUpdateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -299,9 +297,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnCaptureTemplateUpdateJSONCompleted(object state) {
-            if ((this.CaptureTemplateUpdateJSONCompleted != null)) {
+            if ((this.eb != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CaptureTemplateUpdateJSONCompleted(this, new CaptureTemplateUpdateJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.eb(this, new CaptureTemplateUpdateJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -345,9 +343,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnCaptureTemplateDeleteCompleted(object state) {
-            if ((this.CaptureTemplateDeleteCompleted != null)) {
+            if ((this.ec != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CaptureTemplateDeleteCompleted(this, new CaptureTemplateDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ec(this, new CaptureTemplateDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -391,9 +389,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnCaptureTemplateDeleteJSONCompleted(object state) {
-            if ((this.CaptureTemplateDeleteJSONCompleted != null)) {
+            if ((this.ed != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CaptureTemplateDeleteJSONCompleted(this, new CaptureTemplateDeleteJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ed(this, new CaptureTemplateDeleteJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -437,9 +435,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnCaptureTemplateGetListCompleted(object state) {
-            if ((this.CaptureTemplateGetListCompleted != null)) {
+            if ((this.ee != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CaptureTemplateGetListCompleted(this, new CaptureTemplateGetListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ee(this, new CaptureTemplateGetListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -2,8 +2,6 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class DocumentServiceClient : System.ServiceModel.ClientBase<IDocumentService>, IDocumentService {
         
         private void OnDocumentDuplicateCompleted(object state) {

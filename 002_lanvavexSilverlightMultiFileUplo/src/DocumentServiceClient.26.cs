@@ -4,8 +4,6 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
     using System.CodeDom.Compiler;
     using System;
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class DocumentServiceClient : System.ServiceModel.ClientBase<IDocumentService>, IDocumentService {
         private void OnFolderCopyJSONCompleted(object state) {
             if ((this.FolderCopyJSONCompleted != null)) {

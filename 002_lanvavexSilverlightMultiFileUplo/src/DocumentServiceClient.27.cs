@@ -231,9 +231,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// Does nothing if no handler is subscribed. The result of the call is then dropped.
         /// </summary>
         private void OnDocumentGetSharePointFolderListByTypeCompleted(object state) {
-            if ((this.DocumentGetSharePointFolderListByTypeCompleted != null)) {
+            if ((this.gs != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DocumentGetSharePointFolderListByTypeCompleted(this, new DocumentGetSharePointFolderListByTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gs(this, new DocumentGetSharePointFolderListByTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -292,9 +292,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// non-JSON event, so handlers attached to one don't see the other's results.
         /// </summary>
         private void OnDocumentGetSharePointFolderListByTypeJSONCompleted(object state) {
-            if ((this.DocumentGetSharePointFolderListByTypeJSONCompleted != null)) {
+            if ((this.gt != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DocumentGetSharePointFolderListByTypeJSONCompleted(this, new DocumentGetSharePointFolderListByTypeJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gt(this, new DocumentGetSharePointFolderListByTypeJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -356,9 +356,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// forwarded unchanged.
         /// </summary>
         private void OnDocumentGetFolderOrInboxListByTypeCompleted(object state) {
-            if ((this.DocumentGetFolderOrInboxListByTypeCompleted != null)) {
+            if ((this.gu != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DocumentGetFolderOrInboxListByTypeCompleted(this, new DocumentGetFolderOrInboxListByTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gu(this, new DocumentGetFolderOrInboxListByTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -415,9 +415,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// Raises the JSON-specific event, which is separate from the non-JSON event.
         /// </summary>
         private void OnDocumentGetFolderOrInboxListByTypeJSONCompleted(object state) {
-            if ((this.DocumentGetFolderOrInboxListByTypeJSONCompleted != null)) {
+            if ((this.gv != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DocumentGetFolderOrInboxListByTypeJSONCompleted(this, new DocumentGetFolderOrInboxListByTypeJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gv(this, new DocumentGetFolderOrInboxListByTypeJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -478,9 +478,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// cancelled flag and userState.
         /// </summary>
         private void OnQueryGetTypesListCompleted(object state) {
-            if ((this.QueryGetTypesListCompleted != null)) {
+            if ((this.gw != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.QueryGetTypesListCompleted(this, new QueryGetTypesListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gw(this, new QueryGetTypesListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -537,9 +537,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// Raises QueryGetTypesListJSONCompleted, which is separate from the non-JSON event.
         /// </summary>
         private void OnQueryGetTypesListJSONCompleted(object state) {
-            if ((this.QueryGetTypesListJSONCompleted != null)) {
+            if ((this.gx != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.QueryGetTypesListJSONCompleted(this, new QueryGetTypesListJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gx(this, new QueryGetTypesListJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

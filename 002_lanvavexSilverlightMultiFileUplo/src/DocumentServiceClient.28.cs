@@ -24,7 +24,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
             private void OnQueryRunByTypeCompleted(object state) {
                 // With no subscriber the result is dropped silently, including any Error;
                 // subscribe before starting the call or a failed query goes unnoticed.
-                if ((this.QueryRunByTypeCompleted != null)) {
+                if ((this.gy != null)) {
                     // The posted state is always the InvokeAsyncCompletedEventArgs built by
                     // ClientBase, so this cast holds for every completion, whether it succeeded,
                     // failed or was cancelled.
@@ -32,7 +32,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
                     // Results, Error, Cancelled and UserState are passed through unchanged; when
                     // Error is set, reading the typed result from the event args is expected to
                     // throw rather than return null.
-                    this.QueryRunByTypeCompleted(this, new QueryRunByTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                    this.gy(this, new QueryRunByTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
                 }
             }
             
@@ -107,9 +107,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
             /// outcome, errors included, is discarded.
             /// </summary>
             private void OnQueryRunByTypeJSONCompleted(object state) {
-                if ((this.QueryRunByTypeJSONCompleted != null)) {
+                if ((this.gz != null)) {
                     InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                    this.QueryRunByTypeJSONCompleted(this, new QueryRunByTypeJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                    this.gz(this, new QueryRunByTypeJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
                 }
             }
             
@@ -175,9 +175,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
             /// Posted back on the captured context; skipped entirely if no handler is attached.
             /// </summary>
             private void OnFederatedQueryRunByTypeCompleted(object state) {
-                if ((this.FederatedQueryRunByTypeCompleted != null)) {
+                if ((this.ha != null)) {
                     InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                    this.FederatedQueryRunByTypeCompleted(this, new FederatedQueryRunByTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                    this.ha(this, new FederatedQueryRunByTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
                 }
             }
             
@@ -235,9 +235,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
             /// this event's Error.
             /// </summary>
             private void OnFederatedQueryRunByTypeJSONCompleted(object state) {
-                if ((this.FederatedQueryRunByTypeJSONCompleted != null)) {
+                if ((this.hb != null)) {
                     InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                    this.FederatedQueryRunByTypeJSONCompleted(this, new FederatedQueryRunByTypeJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                    this.hb(this, new FederatedQueryRunByTypeJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
                 }
             }
             
@@ -301,9 +301,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
             /// visible to the caller.
             /// </summary>
             private void OnFederatedQueryCreateCompleted(object state) {
-                if ((this.FederatedQueryCreateCompleted != null)) {
+                if ((this.hc != null)) {
                     InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                    this.FederatedQueryCreateCompleted(this, new FederatedQueryCreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                    this.hc(this, new FederatedQueryCreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
                 }
             }
             
@@ -360,9 +360,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
             /// Completion for the JSON create, raised only when a handler is attached.
             /// </summary>
             private void OnFederatedQueryCreateJSONCompleted(object state) {
-                if ((this.FederatedQueryCreateJSONCompleted != null)) {
+                if ((this.hd != null)) {
                     InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                    this.FederatedQueryCreateJSONCompleted(this, new FederatedQueryCreateJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                    this.hd(this, new FederatedQueryCreateJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
                 }
             }
             
@@ -421,9 +421,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
             /// Update results and faults reach the caller only through this event.
             /// </summary>
             private void OnFederatedQueryUpdateCompleted(object state) {
-                if ((this.FederatedQueryUpdateCompleted != null)) {
+                if ((this.he != null)) {
                     InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                    this.FederatedQueryUpdateCompleted(this, new FederatedQueryUpdateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                    this.he(this, new FederatedQueryUpdateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
                 }
             }
             
@@ -480,9 +480,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
             /// Completion for the JSON update.
             /// </summary>
             private void OnFederatedQueryUpdateJSONCompleted(object state) {
-                if ((this.FederatedQueryUpdateJSONCompleted != null)) {
+                if ((this.hf != null)) {
                     InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                    this.FederatedQueryUpdateJSONCompleted(this, new FederatedQueryUpdateJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                    this.hf(this, new FederatedQueryUpdateJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
                 }
             }
             
@@ -541,9 +541,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
             /// type is the same.
             /// </summary>
             private void OnQueryRunAdHocByTypeCompleted(object state) {
-                if ((this.QueryRunAdHocByTypeCompleted != null)) {
+                if ((this.hg != null)) {
                     InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                    this.QueryRunAdHocByTypeCompleted(this, new QueryRunAdHocByTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                    this.hg(this, new QueryRunAdHocByTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
                 }
             }
             
@@ -597,9 +597,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
             /// Completion for the JSON ad hoc run.
             /// </summary>
             private void OnQueryRunAdHocByTypeJSONCompleted(object state) {
-                if ((this.QueryRunAdHocByTypeJSONCompleted != null)) {
+                if ((this.hh != null)) {
                     InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                    this.QueryRunAdHocByTypeJSONCompleted(this, new QueryRunAdHocByTypeJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                    this.hh(this, new QueryRunAdHocByTypeJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
                 }
             }
             

@@ -4,8 +4,6 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
     /// <summary>
     ///     Client file for generated WCF Service Reference Proxy
     /// </summary>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class DocumentServiceClient : System.ServiceModel.ClientBase<IDocumentService>, IDocumentService {
         
         private object[] OnEndFederatedQueryRunAdHocByType(System.IAsyncResult result) {
@@ -15,9 +13,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnFederatedQueryRunAdHocByTypeCompleted(object state) {
-            if ((this.FederatedQueryRunAdHocByTypeCompleted != null)) {
+            if ((this.hi != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FederatedQueryRunAdHocByTypeCompleted(this, new FederatedQueryRunAdHocByTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.hi(this, new FederatedQueryRunAdHocByTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -61,9 +59,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnFederatedQueryRunAdHocByTypeJSONCompleted(object state) {
-            if ((this.FederatedQueryRunAdHocByTypeJSONCompleted != null)) {
+            if ((this.hj != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FederatedQueryRunAdHocByTypeJSONCompleted(this, new FederatedQueryRunAdHocByTypeJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.hj(this, new FederatedQueryRunAdHocByTypeJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -106,9 +104,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnQueryFTReindexCompleted(object state) {
-            if ((this.QueryFTReindexCompleted != null)) {
+            if ((this.hk != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.QueryFTReindexCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.hk(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -151,9 +149,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnQueryFTReindexJSONCompleted(object state) {
-            if ((this.QueryFTReindexJSONCompleted != null)) {
+            if ((this.hl != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.QueryFTReindexJSONCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.hl(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -6,8 +6,6 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService
     /// <summary>
     /// WCF document service client.
     /// </summary>
-    [DebuggerStepThroughAttribute()]
-    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class DocumentServiceClient : System.ServiceModel.ClientBase<IDocumentService>, IDocumentService
     {
         /// <summary>

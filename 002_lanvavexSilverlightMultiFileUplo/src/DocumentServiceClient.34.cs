@@ -1,6 +1,4 @@
 namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class DocumentServiceClient : System.ServiceModel.ClientBase<IDocumentService>, IDocumentService {
         
         public void ImportAsync(ImportRequest request, object userState) {

@@ -11,7 +11,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// takes the JSON request type. Its result is delivered only through the matching completed
         /// callback.
         /// </summary>
-        public void AnnotationsUpdateJSONAsync(lanvavex.SilverlightMultiFileUpload.Contracts.Requests.JSON.AnnotationsUpdateRequest request, object userState) {
+        public void AnnotationsUpdateJSONAsync(AnnotationsUpdateRequest request, object userState) {
             // Each delegate is created on the first call and kept in a field, so later calls reuse
             // the same instance instead of allocating three new delegates every time.
             if ((this.onBeginAnnotationsUpdateJSONDelegate == null)) {
@@ -42,7 +42,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// methods. The Begin/End pair stays public only through the interface.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService.BeginDocumentGetProperties(lanvavex.SilverlightMultiFileUpload.Contracts.Requests.DocumentGetPropertiesRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService.BeginDocumentGetProperties(DocumentGetPropertiesRequest request, System.AsyncCallback callback, object asyncState) {
             // All calls go through the channel created by ClientBase. Calling this after the
             // client is closed or faulted fails on the channel rather than here.
             return base.Channel.BeginDocumentGetProperties(request, callback, asyncState);
@@ -57,7 +57,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
             // inValues is the array built in DocumentGetPropertiesAsync, so index 0 is always the
             // request. Adding parameters means changing both the packing and this unpacking in the
             // same order, or the cast fails at run time.
-            lanvavex.SilverlightMultiFileUpload.Contracts.Requests.DocumentGetPropertiesRequest request = ((lanvavex.SilverlightMultiFileUpload.Contracts.Requests.DocumentGetPropertiesRequest)(inValues[0]));
+            DocumentGetPropertiesRequest request = ((DocumentGetPropertiesRequest)(inValues[0]));
             // The cast to IDocumentService is required. BeginDocumentGetProperties is an explicit
             // interface implementation, and explicit implementations can only be reached through
             // the interface type, not through this directly.
@@ -96,7 +96,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// Convenience overload that passes a null userState. Use the other overload when several
         /// calls can be pending at once and the handler must know which one completed.
         /// </summary>
-        public void DocumentGetPropertiesAsync(lanvavex.SilverlightMultiFileUpload.Contracts.Requests.DocumentGetPropertiesRequest request) {
+        public void DocumentGetPropertiesAsync(DocumentGetPropertiesRequest request) {
             this.DocumentGetPropertiesAsync(request, null);
         }
         
@@ -104,7 +104,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// Returns at once, and the response arrives only through DocumentGetPropertiesCompleted.
         /// Subscribe before calling, because a completion posted with no handler is lost.
         /// </summary>
-        public void DocumentGetPropertiesAsync(lanvavex.SilverlightMultiFileUpload.Contracts.Requests.DocumentGetPropertiesRequest request, object userState) {
+        public void DocumentGetPropertiesAsync(DocumentGetPropertiesRequest request, object userState) {
             if ((this.onBeginDocumentGetPropertiesDelegate == null)) {
                 this.onBeginDocumentGetPropertiesDelegate = new System.ServiceModel.ClientBase<lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService>.BeginOperationDelegate(this.OnBeginDocumentGetProperties);
             }
@@ -123,7 +123,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// response type, and only the service operation invoked differs.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService.BeginDocumentGetPropertiesJSON(lanvavex.SilverlightMultiFileUpload.Contracts.Requests.DocumentGetPropertiesRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService.BeginDocumentGetPropertiesJSON(DocumentGetPropertiesRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginDocumentGetPropertiesJSON(request, callback, asyncState);
         }
         
@@ -135,7 +135,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         private System.IAsyncResult OnBeginDocumentGetPropertiesJSON(object[] inValues, System.AsyncCallback callback, object asyncState) {
             // Index 0 is the request packed by DocumentGetPropertiesJSONAsync, so the element
             // order must stay in step with that method.
-            lanvavex.SilverlightMultiFileUpload.Contracts.Requests.DocumentGetPropertiesRequest request = ((lanvavex.SilverlightMultiFileUpload.Contracts.Requests.DocumentGetPropertiesRequest)(inValues[0]));
+            DocumentGetPropertiesRequest request = ((DocumentGetPropertiesRequest)(inValues[0]));
             // Goes through the interface cast because BeginDocumentGetPropertiesJSON is
             // implemented explicitly.
             return ((lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService)(this)).BeginDocumentGetPropertiesJSON(request, callback, asyncState);
@@ -166,7 +166,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// Passes null as userState, so handlers cannot distinguish concurrent JSON property calls
         /// started through this overload.
         /// </summary>
-        public void DocumentGetPropertiesJSONAsync(lanvavex.SilverlightMultiFileUpload.Contracts.Requests.DocumentGetPropertiesRequest request) {
+        public void DocumentGetPropertiesJSONAsync(DocumentGetPropertiesRequest request) {
             this.DocumentGetPropertiesJSONAsync(request, null);
         }
         
@@ -174,7 +174,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// Keeps its own three cached delegates, separate from the non-JSON variant, so each
         /// operation's completion raises its own event.
         /// </summary>
-        public void DocumentGetPropertiesJSONAsync(lanvavex.SilverlightMultiFileUpload.Contracts.Requests.DocumentGetPropertiesRequest request, object userState) {
+        public void DocumentGetPropertiesJSONAsync(DocumentGetPropertiesRequest request, object userState) {
             if ((this.onBeginDocumentGetPropertiesJSONDelegate == null)) {
                 this.onBeginDocumentGetPropertiesJSONDelegate = new System.ServiceModel.ClientBase<lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService>.BeginOperationDelegate(this.OnBeginDocumentGetPropertiesJSON);
             }
@@ -192,7 +192,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// Stored-query call. The request is forwarded unchanged to the channel.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService.BeginQueryGet(lanvavex.SilverlightMultiFileUpload.Contracts.Requests.QueryGetRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService.BeginQueryGet(QueryGetRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginQueryGet(request, callback, asyncState);
         }
         
@@ -203,7 +203,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         
         private System.IAsyncResult OnBeginQueryGet(object[] inValues, System.AsyncCallback callback, object asyncState) {
             // The request is the single element packed in QueryGetAsync.
-            lanvavex.SilverlightMultiFileUpload.Contracts.Requests.QueryGetRequest request = ((lanvavex.SilverlightMultiFileUpload.Contracts.Requests.QueryGetRequest)(inValues[0]));
+            QueryGetRequest request = ((QueryGetRequest)(inValues[0]));
             // The interface cast reaches the explicit BeginQueryGet implementation.
             return ((lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService)(this)).BeginQueryGet(request, callback, asyncState);
         }
@@ -231,7 +231,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// <summary>
         /// The null userState overload for single outstanding queries.
         /// </summary>
-        public void QueryGetAsync(lanvavex.SilverlightMultiFileUpload.Contracts.Requests.QueryGetRequest request) {
+        public void QueryGetAsync(QueryGetRequest request) {
             this.QueryGetAsync(request, null);
         }
         
@@ -239,7 +239,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// Starts the stored query in the background, and completion arrives on the captured
         /// synchronization context.
         /// </summary>
-        public void QueryGetAsync(lanvavex.SilverlightMultiFileUpload.Contracts.Requests.QueryGetRequest request, object userState) {
+        public void QueryGetAsync(QueryGetRequest request, object userState) {
             if ((this.onBeginQueryGetDelegate == null)) {
                 this.onBeginQueryGetDelegate = new System.ServiceModel.ClientBase<lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService>.BeginOperationDelegate(this.OnBeginQueryGet);
             }
@@ -257,7 +257,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// JSON variant of QueryGet, with the same request and response types.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService.BeginQueryGetJSON(lanvavex.SilverlightMultiFileUpload.Contracts.Requests.QueryGetRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService.BeginQueryGetJSON(QueryGetRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginQueryGetJSON(request, callback, asyncState);
         }
         
@@ -268,7 +268,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         
         private System.IAsyncResult OnBeginQueryGetJSON(object[] inValues, System.AsyncCallback callback, object asyncState) {
             // Index 0 matches the array built in QueryGetJSONAsync.
-            lanvavex.SilverlightMultiFileUpload.Contracts.Requests.QueryGetRequest request = ((lanvavex.SilverlightMultiFileUpload.Contracts.Requests.QueryGetRequest)(inValues[0]));
+            QueryGetRequest request = ((QueryGetRequest)(inValues[0]));
             return ((lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService)(this)).BeginQueryGetJSON(request, callback, asyncState);
         }
         
@@ -290,7 +290,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
             }
         }
         
-        public void QueryGetJSONAsync(lanvavex.SilverlightMultiFileUpload.Contracts.Requests.QueryGetRequest request) {
+        public void QueryGetJSONAsync(QueryGetRequest request) {
             this.QueryGetJSONAsync(request, null);
         }
         
@@ -298,7 +298,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// Delegates are cached per client instance and shared by every QueryGetJSON call made
         /// through it.
         /// </summary>
-        public void QueryGetJSONAsync(lanvavex.SilverlightMultiFileUpload.Contracts.Requests.QueryGetRequest request, object userState) {
+        public void QueryGetJSONAsync(QueryGetRequest request, object userState) {
             if ((this.onBeginQueryGetJSONDelegate == null)) {
                 this.onBeginQueryGetJSONDelegate = new System.ServiceModel.ClientBase<lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService>.BeginOperationDelegate(this.OnBeginQueryGetJSON);
             }
@@ -317,7 +317,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// request, so the service decides how the search is spread.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService.BeginFederatedQueryGet(lanvavex.SilverlightMultiFileUpload.Contracts.Requests.FederatedQueryGetRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService.BeginFederatedQueryGet(FederatedQueryGetRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginFederatedQueryGet(request, callback, asyncState);
         }
         
@@ -328,7 +328,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         
         private System.IAsyncResult OnBeginFederatedQueryGet(object[] inValues, System.AsyncCallback callback, object asyncState) {
             // The request is the single element packed by FederatedQueryGetAsync.
-            lanvavex.SilverlightMultiFileUpload.Contracts.Requests.FederatedQueryGetRequest request = ((lanvavex.SilverlightMultiFileUpload.Contracts.Requests.FederatedQueryGetRequest)(inValues[0]));
+            FederatedQueryGetRequest request = ((FederatedQueryGetRequest)(inValues[0]));
             // The interface cast is needed to reach the explicit BeginFederatedQueryGet.
             return ((lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService)(this)).BeginFederatedQueryGet(request, callback, asyncState);
         }
@@ -355,7 +355,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// <summary>
         /// Passes null userState.
         /// </summary>
-        public void FederatedQueryGetAsync(lanvavex.SilverlightMultiFileUpload.Contracts.Requests.FederatedQueryGetRequest request) {
+        public void FederatedQueryGetAsync(FederatedQueryGetRequest request) {
             this.FederatedQueryGetAsync(request, null);
         }
         
@@ -363,7 +363,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// Each operation has its own delegate fields. Completion of a federated query only ever
         /// raises FederatedQueryGetCompleted.
         /// </summary>
-        public void FederatedQueryGetAsync(lanvavex.SilverlightMultiFileUpload.Contracts.Requests.FederatedQueryGetRequest request, object userState) {
+        public void FederatedQueryGetAsync(FederatedQueryGetRequest request, object userState) {
             if ((this.onBeginFederatedQueryGetDelegate == null)) {
                 this.onBeginFederatedQueryGetDelegate = new System.ServiceModel.ClientBase<lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService>.BeginOperationDelegate(this.OnBeginFederatedQueryGet);
             }
@@ -382,7 +382,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// standard one.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService.BeginFederatedQueryGetJSON(lanvavex.SilverlightMultiFileUpload.Contracts.Requests.FederatedQueryGetRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService.BeginFederatedQueryGetJSON(FederatedQueryGetRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginFederatedQueryGetJSON(request, callback, asyncState);
         }
         
@@ -393,7 +393,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         
         private System.IAsyncResult OnBeginFederatedQueryGetJSON(object[] inValues, System.AsyncCallback callback, object asyncState) {
             // Index 0 is the request packed in FederatedQueryGetJSONAsync.
-            lanvavex.SilverlightMultiFileUpload.Contracts.Requests.FederatedQueryGetRequest request = ((lanvavex.SilverlightMultiFileUpload.Contracts.Requests.FederatedQueryGetRequest)(inValues[0]));
+            FederatedQueryGetRequest request = ((FederatedQueryGetRequest)(inValues[0]));
             return ((lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService)(this)).BeginFederatedQueryGetJSON(request, callback, asyncState);
         }
         
@@ -417,7 +417,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
             }
         }
         
-        public void FederatedQueryGetJSONAsync(lanvavex.SilverlightMultiFileUpload.Contracts.Requests.FederatedQueryGetRequest request) {
+        public void FederatedQueryGetJSONAsync(FederatedQueryGetRequest request) {
             this.FederatedQueryGetJSONAsync(request, null);
         }
         
@@ -425,7 +425,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// Returns before the service answers, so results must be read in
         /// FederatedQueryGetJSONCompleted.
         /// </summary>
-        public void FederatedQueryGetJSONAsync(lanvavex.SilverlightMultiFileUpload.Contracts.Requests.FederatedQueryGetRequest request, object userState) {
+        public void FederatedQueryGetJSONAsync(FederatedQueryGetRequest request, object userState) {
             if ((this.onBeginFederatedQueryGetJSONDelegate == null)) {
                 this.onBeginFederatedQueryGetJSONDelegate = new System.ServiceModel.ClientBase<lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService>.BeginOperationDelegate(this.OnBeginFederatedQueryGetJSON);
             }
@@ -444,7 +444,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// JSON variant.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService.BeginTypesGetViewableList(lanvavex.SilverlightMultiFileUpload.Contracts.Requests.TypesGetListRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService.BeginTypesGetViewableList(TypesGetListRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginTypesGetViewableList(request, callback, asyncState);
         }
         
@@ -455,7 +455,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         
         private System.IAsyncResult OnBeginTypesGetViewableList(object[] inValues, System.AsyncCallback callback, object asyncState) {
             // The single packed element from TypesGetViewableListAsync.
-            lanvavex.SilverlightMultiFileUpload.Contracts.Requests.TypesGetListRequest request = ((lanvavex.SilverlightMultiFileUpload.Contracts.Requests.TypesGetListRequest)(inValues[0]));
+            TypesGetListRequest request = ((TypesGetListRequest)(inValues[0]));
             return ((lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService)(this)).BeginTypesGetViewableList(request, callback, asyncState);
         }
         
@@ -479,14 +479,14 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
             }
         }
         
-        public void TypesGetViewableListAsync(lanvavex.SilverlightMultiFileUpload.Contracts.Requests.TypesGetListRequest request) {
+        public void TypesGetViewableListAsync(TypesGetListRequest request) {
             this.TypesGetViewableListAsync(request, null);
         }
         
         /// <summary>
         /// The three delegates are created once and reused by every later call on this client.
         /// </summary>
-        public void TypesGetViewableListAsync(lanvavex.SilverlightMultiFileUpload.Contracts.Requests.TypesGetListRequest request, object userState) {
+        public void TypesGetViewableListAsync(TypesGetListRequest request, object userState) {
             if ((this.onBeginTypesGetViewableListDelegate == null)) {
                 this.onBeginTypesGetViewableListDelegate = new System.ServiceModel.ClientBase<lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService>.BeginOperationDelegate(this.OnBeginTypesGetViewableList);
             }
@@ -504,7 +504,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// JSON variant of the viewable type list, with the same request and response types.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService.BeginTypesGetViewableListJSON(lanvavex.SilverlightMultiFileUpload.Contracts.Requests.TypesGetListRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService.BeginTypesGetViewableListJSON(TypesGetListRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginTypesGetViewableListJSON(request, callback, asyncState);
         }
         
@@ -515,7 +515,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         
         private System.IAsyncResult OnBeginTypesGetViewableListJSON(object[] inValues, System.AsyncCallback callback, object asyncState) {
             // Index 0 matches the packing in TypesGetViewableListJSONAsync.
-            lanvavex.SilverlightMultiFileUpload.Contracts.Requests.TypesGetListRequest request = ((lanvavex.SilverlightMultiFileUpload.Contracts.Requests.TypesGetListRequest)(inValues[0]));
+            TypesGetListRequest request = ((TypesGetListRequest)(inValues[0]));
             return ((lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService)(this)).BeginTypesGetViewableListJSON(request, callback, asyncState);
         }
         
@@ -538,7 +538,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
             }
         }
         
-        public void TypesGetViewableListJSONAsync(lanvavex.SilverlightMultiFileUpload.Contracts.Requests.TypesGetListRequest request) {
+        public void TypesGetViewableListJSONAsync(TypesGetListRequest request) {
             this.TypesGetViewableListJSONAsync(request, null);
         }
         
@@ -546,7 +546,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// Results arrive only through TypesGetViewableListJSONCompleted, so attach the handler
         /// before calling.
         /// </summary>
-        public void TypesGetViewableListJSONAsync(lanvavex.SilverlightMultiFileUpload.Contracts.Requests.TypesGetListRequest request, object userState) {
+        public void TypesGetViewableListJSONAsync(TypesGetListRequest request, object userState) {
             if ((this.onBeginTypesGetViewableListJSONDelegate == null)) {
                 this.onBeginTypesGetViewableListJSONDelegate = new System.ServiceModel.ClientBase<lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService>.BeginOperationDelegate(this.OnBeginTypesGetViewableListJSON);
             }
@@ -564,7 +564,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// Simple search with SimpleQueryRunRequest, forwarded unchanged to the channel.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService.BeginSimpleQueryRun(lanvavex.SilverlightMultiFileUpload.Contracts.Requests.SimpleQueryRunRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService.BeginSimpleQueryRun(SimpleQueryRunRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginSimpleQueryRun(request, callback, asyncState);
         }
         
@@ -575,7 +575,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         
         private System.IAsyncResult OnBeginSimpleQueryRun(object[] inValues, System.AsyncCallback callback, object asyncState) {
             // The request is the one element packed by SimpleQueryRunAsync.
-            lanvavex.SilverlightMultiFileUpload.Contracts.Requests.SimpleQueryRunRequest request = ((lanvavex.SilverlightMultiFileUpload.Contracts.Requests.SimpleQueryRunRequest)(inValues[0]));
+            SimpleQueryRunRequest request = ((SimpleQueryRunRequest)(inValues[0]));
             return ((lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService)(this)).BeginSimpleQueryRun(request, callback, asyncState);
         }
         
@@ -598,7 +598,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
             }
         }
         
-        public void SimpleQueryRunAsync(lanvavex.SilverlightMultiFileUpload.Contracts.Requests.SimpleQueryRunRequest request) {
+        public void SimpleQueryRunAsync(SimpleQueryRunRequest request) {
             this.SimpleQueryRunAsync(request, null);
         }
         
@@ -606,7 +606,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// Background start. The completion event fires on the synchronization context active at
         /// this call.
         /// </summary>
-        public void SimpleQueryRunAsync(lanvavex.SilverlightMultiFileUpload.Contracts.Requests.SimpleQueryRunRequest request, object userState) {
+        public void SimpleQueryRunAsync(SimpleQueryRunRequest request, object userState) {
             if ((this.onBeginSimpleQueryRunDelegate == null)) {
                 this.onBeginSimpleQueryRunDelegate = new System.ServiceModel.ClientBase<lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService>.BeginOperationDelegate(this.OnBeginSimpleQueryRun);
             }
@@ -624,7 +624,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// JSON variant of the simple search, with the same request and response types.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService.BeginSimpleQueryRunJSON(lanvavex.SilverlightMultiFileUpload.Contracts.Requests.SimpleQueryRunRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService.BeginSimpleQueryRunJSON(SimpleQueryRunRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginSimpleQueryRunJSON(request, callback, asyncState);
         }
         
@@ -635,7 +635,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         
         private System.IAsyncResult OnBeginSimpleQueryRunJSON(object[] inValues, System.AsyncCallback callback, object asyncState) {
             // Index 0 matches SimpleQueryRunJSONAsync's array.
-            lanvavex.SilverlightMultiFileUpload.Contracts.Requests.SimpleQueryRunRequest request = ((lanvavex.SilverlightMultiFileUpload.Contracts.Requests.SimpleQueryRunRequest)(inValues[0]));
+            SimpleQueryRunRequest request = ((SimpleQueryRunRequest)(inValues[0]));
             return ((lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService)(this)).BeginSimpleQueryRunJSON(request, callback, asyncState);
         }
         
@@ -658,14 +658,14 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
             }
         }
         
-        public void SimpleQueryRunJSONAsync(lanvavex.SilverlightMultiFileUpload.Contracts.Requests.SimpleQueryRunRequest request) {
+        public void SimpleQueryRunJSONAsync(SimpleQueryRunRequest request) {
             this.SimpleQueryRunJSONAsync(request, null);
         }
         
         /// <summary>
         /// Cached delegates are shared across every SimpleQueryRunJSON call on this instance.
         /// </summary>
-        public void SimpleQueryRunJSONAsync(lanvavex.SilverlightMultiFileUpload.Contracts.Requests.SimpleQueryRunRequest request, object userState) {
+        public void SimpleQueryRunJSONAsync(SimpleQueryRunRequest request, object userState) {
             if ((this.onBeginSimpleQueryRunJSONDelegate == null)) {
                 this.onBeginSimpleQueryRunJSONDelegate = new System.ServiceModel.ClientBase<lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService>.BeginOperationDelegate(this.OnBeginSimpleQueryRunJSON);
             }
@@ -683,7 +683,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// Creates a saved query. The proxy forwards the request and does not check it.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService.BeginQueryCreate(lanvavex.SilverlightMultiFileUpload.Contracts.Requests.QueryCreateRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService.BeginQueryCreate(QueryCreateRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginQueryCreate(request, callback, asyncState);
         }
         
@@ -695,7 +695,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         private System.IAsyncResult OnBeginQueryCreate(object[] inValues, System.AsyncCallback callback, object asyncState) {
             // The request is expected as the sole element of inValues, in the same layout used by
             // the other operations.
-            lanvavex.SilverlightMultiFileUpload.Contracts.Requests.QueryCreateRequest request = ((lanvavex.SilverlightMultiFileUpload.Contracts.Requests.QueryCreateRequest)(inValues[0]));
+            QueryCreateRequest request = ((QueryCreateRequest)(inValues[0]));
             return ((lanvavex.SilverlightMultiFileUpload.Core.WCFService.IDocumentService)(this)).BeginQueryCreate(request, callback, asyncState);
         }
         

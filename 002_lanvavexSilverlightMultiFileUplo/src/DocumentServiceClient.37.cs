@@ -5,42 +5,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
     using System;
 
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class DocumentServiceClient : System.ServiceModel.ClientBase<IDocumentService>, IDocumentService {
-        private System.ServiceModel.ClientBase<IDocumentService>.BeginOperationDelegate onBeginQueryPurgeJSONDelegate;
-        private System.ServiceModel.ClientBase<IDocumentService>.EndOperationDelegate onEndQueryPurgeJSONDelegate;
-        private System.Threading.SendOrPostCallback onQueryPurgeJSONCompletedDelegate;
-        private System.ServiceModel.ClientBase<IDocumentService>.BeginOperationDelegate onBeginQueryCopyDelegate;
-        private System.ServiceModel.ClientBase<IDocumentService>.EndOperationDelegate onEndQueryCopyDelegate;
-        private System.Threading.SendOrPostCallback onQueryCopyCompletedDelegate;
-        private System.ServiceModel.ClientBase<IDocumentService>.BeginOperationDelegate onBeginQueryCopyJSONDelegate;
-        private System.ServiceModel.ClientBase<IDocumentService>.EndOperationDelegate onEndQueryCopyJSONDelegate;
-        private System.Threading.SendOrPostCallback onQueryCopyJSONCompletedDelegate;
-        private System.ServiceModel.ClientBase<IDocumentService>.BeginOperationDelegate onBeginQueryMoveDelegate;
-        private System.ServiceModel.ClientBase<IDocumentService>.EndOperationDelegate onEndQueryMoveDelegate;
-        private System.Threading.SendOrPostCallback onQueryMoveCompletedDelegate;
-        private System.ServiceModel.ClientBase<IDocumentService>.BeginOperationDelegate onBeginQueryMoveJSONDelegate;
-        private System.ServiceModel.ClientBase<IDocumentService>.EndOperationDelegate onEndQueryMoveJSONDelegate;
-        private System.Threading.SendOrPostCallback onQueryMoveJSONCompletedDelegate;
-        private System.ServiceModel.ClientBase<IDocumentService>.BeginOperationDelegate onBeginTypeGetInfoDelegate;
-        private System.ServiceModel.ClientBase<IDocumentService>.EndOperationDelegate onEndTypeGetInfoDelegate;
-        private System.Threading.SendOrPostCallback onTypeGetInfoCompletedDelegate;
-        private System.ServiceModel.ClientBase<IDocumentService>.BeginOperationDelegate onBeginTypeGetInfoJSONDelegate;
-        private System.ServiceModel.ClientBase<IDocumentService>.EndOperationDelegate onEndTypeGetInfoJSONDelegate;
-        private System.Threading.SendOrPostCallback onTypeGetInfoJSONCompletedDelegate;
-        private System.ServiceModel.ClientBase<IDocumentService>.BeginOperationDelegate onBeginUserFeatureAccessGetDelegate;
-        private System.ServiceModel.ClientBase<IDocumentService>.EndOperationDelegate onEndUserFeatureAccessGetDelegate;
-        private System.Threading.SendOrPostCallback onUserFeatureAccessGetCompletedDelegate;
-        private System.ServiceModel.ClientBase<IDocumentService>.BeginOperationDelegate onBeginUserFeatureAccessGetJSONDelegate;
-        private System.ServiceModel.ClientBase<IDocumentService>.EndOperationDelegate onEndUserFeatureAccessGetJSONDelegate;
-        private System.Threading.SendOrPostCallback onUserFeatureAccessGetJSONCompletedDelegate;
-        private System.ServiceModel.ClientBase<IDocumentService>.BeginOperationDelegate onBeginSystemFARolesGetDelegate;
-        private System.ServiceModel.ClientBase<IDocumentService>.EndOperationDelegate onEndSystemFARolesGetDelegate;
-        private System.Threading.SendOrPostCallback onSystemFARolesGetCompletedDelegate;
-        private System.ServiceModel.ClientBase<IDocumentService>.BeginOperationDelegate onBeginSystemFARolesGetJSONDelegate;
-        private System.ServiceModel.ClientBase<IDocumentService>.EndOperationDelegate onEndSystemFARolesGetJSONDelegate;
-        private System.Threading.SendOrPostCallback onSystemFARolesGetJSONCompletedDelegate;
         
         
         private void OnQueryPurgeJSONCompleted(object state) {

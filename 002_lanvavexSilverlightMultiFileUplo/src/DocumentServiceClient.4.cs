@@ -3,9 +3,29 @@
 namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class DocumentServiceClient : System.ServiceModel.ClientBase<IDocumentService>, IDocumentService {
+        
+        private System.EventHandler<BatchImportTaskCreateCompletedEventArgs> dj;
+        private System.EventHandler<BatchImportTaskCreateJSONCompletedEventArgs> dk;
+        private System.EventHandler<BatchImportTaskDeleteCompletedEventArgs> dl;
+        private System.EventHandler<BatchImportTaskDeleteJSONCompletedEventArgs> dm;
+        private System.EventHandler<BatchImportTaskGetCompletedEventArgs> dn;
+        private System.EventHandler<BatchImportTaskGetJSONCompletedEventArgs> dp;
+        private System.EventHandler<BatchImportTaskGetListCompletedEventArgs> dq;
+        private System.EventHandler<BatchImportTaskGetListJSONCompletedEventArgs> dr;
+        private System.EventHandler<BatchImportTaskUpdateCompletedEventArgs> ds;
+        private System.EventHandler<BatchImportTaskUpdateJSONCompletedEventArgs> dt;
+        private System.EventHandler<BatchImportTaskRunCompletedEventArgs> du;
+        private System.EventHandler<BatchImportTaskRunJSONCompletedEventArgs> dv;
+        private System.EventHandler<DocumentMoveCompletedEventArgs> dw;
+        private System.EventHandler<DocumentMoveJSONCompletedEventArgs> dx;
+        private System.EventHandler<CaptureTemplateCreateCompletedEventArgs> dy;
+        private System.EventHandler<CaptureTemplateCreateJSONCompletedEventArgs> dz;
+        private System.EventHandler<CaptureTemplateUpdateCompletedEventArgs> ea;
+        private System.EventHandler<CaptureTemplateUpdateJSONCompletedEventArgs> eb;
+        private System.EventHandler<CaptureTemplateDeleteCompletedEventArgs> ec;
+        private System.EventHandler<CaptureTemplateDeleteJSONCompletedEventArgs> ed;
+        private System.EventHandler<CaptureTemplateGetListCompletedEventArgs> ee;
         
         public event System.EventHandler<BatchImportTaskCreateCompletedEventArgs> BatchImportTaskCreateCompleted {
             add { dj += value; }

@@ -1,8 +1,6 @@
 namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class DocumentServiceClient : System.ServiceModel.ClientBase<IDocumentService>, IDocumentService {
         
         public void QueryExportJSONAsync(QueryExportRequest request, object userState) {
@@ -41,9 +39,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnRenderPagesCompleted(object state) {
-            if ((this.RenderPagesCompleted != null)) {
+            if ((this.lz != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.RenderPagesCompleted(this, new RenderPagesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.lz(this, new RenderPagesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -87,9 +85,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnRenderPagesJSONCompleted(object state) {
-            if ((this.RenderPagesJSONCompleted != null)) {
+            if ((this.ma != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.RenderPagesJSONCompleted(this, new RenderPagesJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ma(this, new RenderPagesJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -133,9 +131,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnAdhocRenderPagesCompleted(object state) {
-            if ((this.AdhocRenderPagesCompleted != null)) {
+            if ((this.mb != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.AdhocRenderPagesCompleted(this, new AdhocRenderPagesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.mb(this, new AdhocRenderPagesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -179,9 +177,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnAdhocRenderPagesJSONCompleted(object state) {
-            if ((this.AdhocRenderPagesJSONCompleted != null)) {
+            if ((this.mc != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.AdhocRenderPagesJSONCompleted(this, new AdhocRenderPagesJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.mc(this, new AdhocRenderPagesJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -225,9 +223,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnSharepointRenderPagesCompleted(object state) {
-            if ((this.SharepointRenderPagesCompleted != null)) {
+            if ((this.md != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.SharepointRenderPagesCompleted(this, new SharepointRenderPagesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.md(this, new SharepointRenderPagesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -271,9 +269,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnSharepointRenderPagesJSONCompleted(object state) {
-            if ((this.SharepointRenderPagesJSONCompleted != null)) {
+            if ((this.me != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.SharepointRenderPagesJSONCompleted(this, new SharepointRenderPagesJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.me(this, new SharepointRenderPagesJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -317,9 +315,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnFBSPWebPartRenderPagesCompleted(object state) {
-            if ((this.FBSPWebPartRenderPagesCompleted != null)) {
+            if ((this.mf != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FBSPWebPartRenderPagesCompleted(this, new FBSPWebPartRenderPagesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.mf(this, new FBSPWebPartRenderPagesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -363,9 +361,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnFBSPWebPartRenderPagesJSONCompleted(object state) {
-            if ((this.FBSPWebPartRenderPagesJSONCompleted != null)) {
+            if ((this.mg != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FBSPWebPartRenderPagesJSONCompleted(this, new FBSPWebPartRenderPagesJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.mg(this, new FBSPWebPartRenderPagesJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -409,9 +407,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnDataGetCompleted(object state) {
-            if ((this.DataGetCompleted != null)) {
+            if ((this.mh != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DataGetCompleted(this, new DataGetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.mh(this, new DataGetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -455,9 +453,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnDataGetJSONCompleted(object state) {
-            if ((this.DataGetJSONCompleted != null)) {
+            if ((this.mi != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DataGetJSONCompleted(this, new DataGetJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.mi(this, new DataGetJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -1,5 +1,4 @@
 namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
-    using lanvavex.SilverlightMultiFileUpload.Contracts;
     
     
     public partial class DocumentServiceClient : System.ServiceModel.ClientBase<IDocumentService>, IDocumentService {

@@ -4,6 +4,27 @@ using System.ServiceModel;
 namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
     public partial class DocumentServiceClient : ClientBase<IDocumentService>, IDocumentService {
         
+        private System.EventHandler<DocumentGetSharePointFolderListByTypeCompletedEventArgs> gs;
+        private System.EventHandler<DocumentGetSharePointFolderListByTypeJSONCompletedEventArgs> gt;
+        private System.EventHandler<DocumentGetFolderOrInboxListByTypeCompletedEventArgs> gu;
+        private System.EventHandler<DocumentGetFolderOrInboxListByTypeJSONCompletedEventArgs> gv;
+        private System.EventHandler<QueryGetTypesListCompletedEventArgs> gw;
+        private System.EventHandler<QueryGetTypesListJSONCompletedEventArgs> gx;
+        private System.EventHandler<QueryRunByTypeCompletedEventArgs> gy;
+        private System.EventHandler<QueryRunByTypeJSONCompletedEventArgs> gz;
+        private System.EventHandler<FederatedQueryRunByTypeCompletedEventArgs> ha;
+        private System.EventHandler<FederatedQueryRunByTypeJSONCompletedEventArgs> hb;
+        private System.EventHandler<FederatedQueryCreateCompletedEventArgs> hc;
+        private System.EventHandler<FederatedQueryCreateJSONCompletedEventArgs> hd;
+        private System.EventHandler<FederatedQueryUpdateCompletedEventArgs> he;
+        private System.EventHandler<FederatedQueryUpdateJSONCompletedEventArgs> hf;
+        private System.EventHandler<QueryRunAdHocByTypeCompletedEventArgs> hg;
+        private System.EventHandler<QueryRunAdHocByTypeJSONCompletedEventArgs> hh;
+        private System.EventHandler<FederatedQueryRunAdHocByTypeCompletedEventArgs> hi;
+        private System.EventHandler<FederatedQueryRunAdHocByTypeJSONCompletedEventArgs> hj;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> hk;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> hl;
+        
             /// <summary>
             /// Each add and remove accessor in this class uses a lock-free compare-and-swap loop
             /// instead of a lock. Delegates are immutable, so Delegate.Combine and Delegate.Remove

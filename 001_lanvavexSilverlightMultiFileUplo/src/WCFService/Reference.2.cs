@@ -1,4 +1,4 @@
-namespace lanvavex.SilverlightMultiFileUpload.WCFService {
+namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
     using System.Runtime.Serialization;
     
     [System.Runtime.Serialization.DataContractAttribute(Name="AccountLevel", Namespace="http://schemas.datacontract.org/2004/07/DORLERIA.NorlaNex.DataContracts")]
