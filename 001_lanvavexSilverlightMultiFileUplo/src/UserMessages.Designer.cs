@@ -50,5 +50,59 @@ namespace lanvavex.SilverlightMultiFileUpload {
                 resourceCulture = value;
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Add files.
+        /// </summary>
+        public static string AddFilesText {
+            get {
+                return ResourceManager.GetString("AddFilesText", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Everyone.
+        /// </summary>
+        public static string AuthEveryoneText {
+            get {
+                return ResourceManager.GetString("AuthEveryoneText", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Members.
+        /// </summary>
+        public static string AuthMembersText {
+            get {
+                return ResourceManager.GetString("AuthMembersText", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Metadata.
+        /// </summary>
+        public static string BaseMetaInfoText {
+            get {
+                return ResourceManager.GetString("BaseMetaInfoText", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Error.
+        /// </summary>
+        public static string ErrorTitle {
+            get {
+                return ResourceManager.GetString("ErrorTitle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Photo info.
+        /// </summary>
+        public static string PhotoInfoText {
+            get {
+                return ResourceManager.GetString("PhotoInfoText", resourceCulture);
+            }
+        }
     }
 }
