@@ -38,12 +38,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Classes
             Width = width;
             Height = height;
 
-            Rational resolution;
             var jfif = directories.OfType<JfifDirectory>().FirstOrDefault();
-            if (ifd0 != null && ifd0.TryGetRational(ExifDirectoryBase.TagXResolution, out resolution)) XResolution = resolution.ToDouble();
-            else if (jfif != null) XResolution = jfif.GetInt32(JfifDirectory.TagResX);
-            if (ifd0 != null && ifd0.TryGetRational(ExifDirectoryBase.TagYResolution, out resolution)) YResolution = resolution.ToDouble();
-            else if (jfif != null) YResolution = jfif.GetInt32(JfifDirectory.TagResY);
+            XResolution = Resolution(ifd0, ExifDirectoryBase.TagXResolution, jfif, JfifDirectory.TagResX);
+            YResolution = Resolution(ifd0, ExifDirectoryBase.TagYResolution, jfif, JfifDirectory.TagResY);
 
             Make = Text(ifd0, ExifDirectoryBase.TagMake);
             Model = Text(ifd0, ExifDirectoryBase.TagModel);
@@ -101,6 +98,14 @@ namespace lanvavex.SilverlightMultiFileUpload.Classes
         static string Text(MetadataExtractor.Directory directory, int tag)
         {
             return (directory == null ? null : directory.GetDescription(tag)) ?? string.Empty;
+        }
+
+        /// <summary>The EXIF resolution, else the JFIF one, else 0.</summary>
+        static double Resolution(ExifIfd0Directory ifd0, int exifTag, JfifDirectory jfif, int jfifTag)
+        {
+            Rational resolution;
+            if (ifd0 != null && ifd0.TryGetRational(exifTag, out resolution)) return resolution.ToDouble();
+            return jfif != null ? jfif.GetInt32(jfifTag) : 0;
         }
 
         /// <summary>The pixel size from the image format's own header; false when no header gives it.</summary>
