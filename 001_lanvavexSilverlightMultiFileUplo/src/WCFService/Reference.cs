@@ -254,7 +254,7 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="WCFService.IDocumentService")]
     public interface IDocumentService {
         
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IDocumentService/CaptureTemplateGetList", ReplyAction="http://tempuri.org/IDocumentService/CaptureTemplateGetListResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IDocumentService/CaptureTemplateGetListJSON", ReplyAction="http://tempuri.org/IDocumentService/CaptureTemplateGetListJSONResponse")]
         System.IAsyncResult BeginCaptureTemplateGetListJSON(CaptureTemplateGetListRequest request, System.AsyncCallback callback, object asyncState);
         
         JSONCaptureTemplateList EndCaptureTemplateGetListJSON(System.IAsyncResult result);
