@@ -3,25 +3,25 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
     
     public partial class DocumentServiceClient : System.ServiceModel.ClientBase<IDocumentService>, IDocumentService {
         
-        private System.EventHandler<QueryExportJSONCompletedEventArgs> ly;
-        private System.EventHandler<RenderPagesCompletedEventArgs> lz;
-        private System.EventHandler<RenderPagesJSONCompletedEventArgs> ma;
-        private System.EventHandler<AdhocRenderPagesCompletedEventArgs> mb;
-        private System.EventHandler<AdhocRenderPagesJSONCompletedEventArgs> mc;
-        private System.EventHandler<SharepointRenderPagesCompletedEventArgs> md;
-        private System.EventHandler<SharepointRenderPagesJSONCompletedEventArgs> me;
-        private System.EventHandler<FBSPWebPartRenderPagesCompletedEventArgs> mf;
-        private System.EventHandler<FBSPWebPartRenderPagesJSONCompletedEventArgs> mg;
-        private System.EventHandler<DataGetCompletedEventArgs> mh;
-        private System.EventHandler<DataGetJSONCompletedEventArgs> mi;
-        private System.EventHandler<RenderPagesAndDataGetCompletedEventArgs> mj;
-        private System.EventHandler<RenderPagesAndDataGetJSONCompletedEventArgs> mk;
-        private System.EventHandler<UserPreferencesGetCompletedEventArgs> ml;
-        private System.EventHandler<UserPreferencesGetJSONCompletedEventArgs> mm;
-        private System.EventHandler<UserPreferencesSetCompletedEventArgs> mn;
-        private System.EventHandler<UserPreferencesSetJSONCompletedEventArgs> mo;
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> mp;
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> mq;
+        private System.EventHandler<QueryExportJSONCompletedEventArgs> queryExportJSONCompleted;
+        private System.EventHandler<RenderPagesCompletedEventArgs> renderPagesCompleted;
+        private System.EventHandler<RenderPagesJSONCompletedEventArgs> renderPagesJSONCompleted;
+        private System.EventHandler<AdhocRenderPagesCompletedEventArgs> adhocRenderPagesCompleted;
+        private System.EventHandler<AdhocRenderPagesJSONCompletedEventArgs> adhocRenderPagesJSONCompleted;
+        private System.EventHandler<SharepointRenderPagesCompletedEventArgs> sharepointRenderPagesCompleted;
+        private System.EventHandler<SharepointRenderPagesJSONCompletedEventArgs> sharepointRenderPagesJSONCompleted;
+        private System.EventHandler<FBSPWebPartRenderPagesCompletedEventArgs> fBSPWebPartRenderPagesCompleted;
+        private System.EventHandler<FBSPWebPartRenderPagesJSONCompletedEventArgs> fBSPWebPartRenderPagesJSONCompleted;
+        private System.EventHandler<DataGetCompletedEventArgs> dataGetCompleted;
+        private System.EventHandler<DataGetJSONCompletedEventArgs> dataGetJSONCompleted;
+        private System.EventHandler<RenderPagesAndDataGetCompletedEventArgs> renderPagesAndDataGetCompleted;
+        private System.EventHandler<RenderPagesAndDataGetJSONCompletedEventArgs> renderPagesAndDataGetJSONCompleted;
+        private System.EventHandler<UserPreferencesGetCompletedEventArgs> userPreferencesGetCompleted;
+        private System.EventHandler<UserPreferencesGetJSONCompletedEventArgs> userPreferencesGetJSONCompleted;
+        private System.EventHandler<UserPreferencesSetCompletedEventArgs> userPreferencesSetCompleted;
+        private System.EventHandler<UserPreferencesSetJSONCompletedEventArgs> userPreferencesSetJSONCompleted;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> openCompleted;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> closeCompleted;
         
         /// <summary>
         /// Lock-free subscribe: rebuilds the invocation list from the snapshot and publishes it
@@ -67,88 +67,88 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// thread.
         /// </summary>
         public event System.EventHandler<QueryExportJSONCompletedEventArgs> QueryExportJSONCompleted {
-            add { AddCompletedHandler(ref this.ly, value); }
-            remove { RemoveCompletedHandler(ref this.ly, value); }
+            add { AddCompletedHandler(ref this.queryExportJSONCompleted, value); }
+            remove { RemoveCompletedHandler(ref this.queryExportJSONCompleted, value); }
         }
         
         public event System.EventHandler<RenderPagesCompletedEventArgs> RenderPagesCompleted {
-            add { AddCompletedHandler(ref this.lz, value); }
-            remove { RemoveCompletedHandler(ref this.lz, value); }
+            add { AddCompletedHandler(ref this.renderPagesCompleted, value); }
+            remove { RemoveCompletedHandler(ref this.renderPagesCompleted, value); }
         }
         
         public event System.EventHandler<RenderPagesJSONCompletedEventArgs> RenderPagesJSONCompleted {
-            add { AddCompletedHandler(ref this.ma, value); }
-            remove { RemoveCompletedHandler(ref this.ma, value); }
+            add { AddCompletedHandler(ref this.renderPagesJSONCompleted, value); }
+            remove { RemoveCompletedHandler(ref this.renderPagesJSONCompleted, value); }
         }
         
         public event System.EventHandler<AdhocRenderPagesCompletedEventArgs> AdhocRenderPagesCompleted {
-            add { AddCompletedHandler(ref this.mb, value); }
-            remove { RemoveCompletedHandler(ref this.mb, value); }
+            add { AddCompletedHandler(ref this.adhocRenderPagesCompleted, value); }
+            remove { RemoveCompletedHandler(ref this.adhocRenderPagesCompleted, value); }
         }
         
         public event System.EventHandler<AdhocRenderPagesJSONCompletedEventArgs> AdhocRenderPagesJSONCompleted {
-            add { AddCompletedHandler(ref this.mc, value); }
-            remove { RemoveCompletedHandler(ref this.mc, value); }
+            add { AddCompletedHandler(ref this.adhocRenderPagesJSONCompleted, value); }
+            remove { RemoveCompletedHandler(ref this.adhocRenderPagesJSONCompleted, value); }
         }
         
         public event System.EventHandler<SharepointRenderPagesCompletedEventArgs> SharepointRenderPagesCompleted {
-            add { AddCompletedHandler(ref this.md, value); }
-            remove { RemoveCompletedHandler(ref this.md, value); }
+            add { AddCompletedHandler(ref this.sharepointRenderPagesCompleted, value); }
+            remove { RemoveCompletedHandler(ref this.sharepointRenderPagesCompleted, value); }
         }
         
         public event System.EventHandler<SharepointRenderPagesJSONCompletedEventArgs> SharepointRenderPagesJSONCompleted {
-            add { AddCompletedHandler(ref this.me, value); }
-            remove { RemoveCompletedHandler(ref this.me, value); }
+            add { AddCompletedHandler(ref this.sharepointRenderPagesJSONCompleted, value); }
+            remove { RemoveCompletedHandler(ref this.sharepointRenderPagesJSONCompleted, value); }
         }
         
         public event System.EventHandler<FBSPWebPartRenderPagesCompletedEventArgs> FBSPWebPartRenderPagesCompleted {
-            add { AddCompletedHandler(ref this.mf, value); }
-            remove { RemoveCompletedHandler(ref this.mf, value); }
+            add { AddCompletedHandler(ref this.fBSPWebPartRenderPagesCompleted, value); }
+            remove { RemoveCompletedHandler(ref this.fBSPWebPartRenderPagesCompleted, value); }
         }
         
         public event System.EventHandler<FBSPWebPartRenderPagesJSONCompletedEventArgs> FBSPWebPartRenderPagesJSONCompleted {
-            add { AddCompletedHandler(ref this.mg, value); }
-            remove { RemoveCompletedHandler(ref this.mg, value); }
+            add { AddCompletedHandler(ref this.fBSPWebPartRenderPagesJSONCompleted, value); }
+            remove { RemoveCompletedHandler(ref this.fBSPWebPartRenderPagesJSONCompleted, value); }
         }
         
         public event System.EventHandler<DataGetCompletedEventArgs> DataGetCompleted {
-            add { AddCompletedHandler(ref this.mh, value); }
-            remove { RemoveCompletedHandler(ref this.mh, value); }
+            add { AddCompletedHandler(ref this.dataGetCompleted, value); }
+            remove { RemoveCompletedHandler(ref this.dataGetCompleted, value); }
         }
         
         public event System.EventHandler<DataGetJSONCompletedEventArgs> DataGetJSONCompleted {
-            add { AddCompletedHandler(ref this.mi, value); }
-            remove { RemoveCompletedHandler(ref this.mi, value); }
+            add { AddCompletedHandler(ref this.dataGetJSONCompleted, value); }
+            remove { RemoveCompletedHandler(ref this.dataGetJSONCompleted, value); }
         }
         
         public event System.EventHandler<RenderPagesAndDataGetCompletedEventArgs> RenderPagesAndDataGetCompleted {
-            add { AddCompletedHandler(ref this.mj, value); }
-            remove { RemoveCompletedHandler(ref this.mj, value); }
+            add { AddCompletedHandler(ref this.renderPagesAndDataGetCompleted, value); }
+            remove { RemoveCompletedHandler(ref this.renderPagesAndDataGetCompleted, value); }
         }
         
         public event System.EventHandler<RenderPagesAndDataGetJSONCompletedEventArgs> RenderPagesAndDataGetJSONCompleted {
-            add { AddCompletedHandler(ref this.mk, value); }
-            remove { RemoveCompletedHandler(ref this.mk, value); }
+            add { AddCompletedHandler(ref this.renderPagesAndDataGetJSONCompleted, value); }
+            remove { RemoveCompletedHandler(ref this.renderPagesAndDataGetJSONCompleted, value); }
         }
         
         public event System.EventHandler<UserPreferencesGetCompletedEventArgs> UserPreferencesGetCompleted {
-            add { AddCompletedHandler(ref this.ml, value); }
-            remove { RemoveCompletedHandler(ref this.ml, value); }
+            add { AddCompletedHandler(ref this.userPreferencesGetCompleted, value); }
+            remove { RemoveCompletedHandler(ref this.userPreferencesGetCompleted, value); }
         }
         
         public event System.EventHandler<UserPreferencesGetJSONCompletedEventArgs> UserPreferencesGetJSONCompleted {
-            add { AddCompletedHandler(ref this.mm, value); }
-            remove { RemoveCompletedHandler(ref this.mm, value); }
+            add { AddCompletedHandler(ref this.userPreferencesGetJSONCompleted, value); }
+            remove { RemoveCompletedHandler(ref this.userPreferencesGetJSONCompleted, value); }
         }
         
         public event System.EventHandler<UserPreferencesSetCompletedEventArgs> UserPreferencesSetCompleted {
-            add { AddCompletedHandler(ref this.mn, value); }
-            remove { RemoveCompletedHandler(ref this.mn, value); }
+            add { AddCompletedHandler(ref this.userPreferencesSetCompleted, value); }
+            remove { RemoveCompletedHandler(ref this.userPreferencesSetCompleted, value); }
         }
         
         public event System.EventHandler<UserPreferencesSetJSONCompletedEventArgs> UserPreferencesSetJSONCompleted {
-            add { AddCompletedHandler(ref this.mo, value); }
-            remove { RemoveCompletedHandler(ref this.mo, value); }
+            add { AddCompletedHandler(ref this.userPreferencesSetJSONCompleted, value); }
+            remove { RemoveCompletedHandler(ref this.userPreferencesSetJSONCompleted, value); }
         }
         
         /// <summary>
@@ -156,13 +156,13 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// and closing the channel return no result payload.
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> OpenCompleted {
-            add { AddCompletedHandler(ref this.mp, value); }
-            remove { RemoveCompletedHandler(ref this.mp, value); }
+            add { AddCompletedHandler(ref this.openCompleted, value); }
+            remove { RemoveCompletedHandler(ref this.openCompleted, value); }
         }
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CloseCompleted {
-            add { AddCompletedHandler(ref this.mq, value); }
-            remove { RemoveCompletedHandler(ref this.mq, value); }
+            add { AddCompletedHandler(ref this.closeCompleted, value); }
+            remove { RemoveCompletedHandler(ref this.closeCompleted, value); }
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -202,12 +202,12 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// anything.
         /// </summary>
         private void OnAnnotationsInfoGetCompleted(object state) {
-            if ((this.bs != null)) {
+            if ((this.annotationsInfoGetCompleted != null)) {
                 // state is always the InvokeAsyncCompletedEventArgs produced by InvokeAsync,
                 // carrying the results together with any error, the cancellation flag and the
                 // caller's userState.
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.bs(this, new AnnotationsInfoGetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.annotationsInfoGetCompleted(this, new AnnotationsInfoGetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -16,14 +16,14 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
             // If nobody has subscribed when the result arrives, the result and any error are
             // dropped without notice. Subscribe before starting the call, because a handler added
             // afterwards is only used if it is attached before completion.
-            if ((this.bt != null)) {
+            if ((this.annotationsInfoGetJSONCompleted != null)) {
                 // The state is always the InvokeAsyncCompletedEventArgs that ClientBase built for
                 // this call. It holds the object array returned by the matching OnEnd method,
                 // together with Error, Cancelled and the caller's userState.
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
                 // When the call faulted, Error is set and the handler must check it before reading
                 // the result. Results comes straight from the OnEnd method's array.
-                this.bt(this, new AnnotationsInfoGetJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.annotationsInfoGetJSONCompleted(this, new AnnotationsInfoGetJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -101,11 +101,11 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// succeeded only from Error being null.
         /// </summary>
         private void OnInboxFTReindexCompleted(object state) {
-            if ((this.bu != null)) {
+            if ((this.inboxFTReindexCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
                 // e.Results is deliberately not passed on, because OnEndInboxFTReindex returned
                 // null.
-                this.bu(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.inboxFTReindexCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -167,9 +167,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// not see results from InboxFTReindexJSONAsync.
         /// </summary>
         private void OnInboxFTReindexJSONCompleted(object state) {
-            if ((this.bv != null)) {
+            if ((this.inboxFTReindexJSONCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bv(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.inboxFTReindexJSONCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -225,9 +225,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// set, the response was never produced.
         /// </summary>
         private void OnChangePasswordCompleted(object state) {
-            if ((this.bw != null)) {
+            if ((this.changePasswordCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bw(this, new ChangePasswordCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.changePasswordCompleted(this, new ChangePasswordCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -282,9 +282,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// ChangePasswordCompleted.
         /// </summary>
         private void OnChangePasswordJSONCompleted(object state) {
-            if ((this.bx != null)) {
+            if ((this.changePasswordJSONCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bx(this, new ChangePasswordJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.changePasswordJSONCompleted(this, new ChangePasswordJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -340,9 +340,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// the response, because reading it after a failure gives no valid data.
         /// </summary>
         private void OnDocumentCheckOutCompleted(object state) {
-            if ((this.bz != null)) {
+            if ((this.documentCheckOutCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bz(this, new DocumentCheckOutCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.documentCheckOutCompleted(this, new DocumentCheckOutCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -396,9 +396,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// Results from the JSON form arrive only on DocumentCheckOutJSONCompleted.
         /// </summary>
         private void OnDocumentCheckOutJSONCompleted(object state) {
-            if ((this.ca != null)) {
+            if ((this.documentCheckOutJSONCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ca(this, new DocumentCheckOutJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.documentCheckOutJSONCompleted(this, new DocumentCheckOutJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -453,9 +453,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// caller.
         /// </summary>
         private void OnDocumentUndoCheckOutCompleted(object state) {
-            if ((this.cb != null)) {
+            if ((this.documentUndoCheckOutCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.cb(this, new DocumentUndoCheckOutCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.documentUndoCheckOutCompleted(this, new DocumentUndoCheckOutCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -509,9 +509,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// This reports only on the JSON undo event.
         /// </summary>
         private void OnDocumentUndoCheckOutJSONCompleted(object state) {
-            if ((this.cc != null)) {
+            if ((this.documentUndoCheckOutJSONCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.cc(this, new DocumentUndoCheckOutJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.documentUndoCheckOutJSONCompleted(this, new DocumentUndoCheckOutJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -565,9 +565,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// Any fault in the check-in is reported through e.Error and is not thrown to the caller.
         /// </summary>
         private void OnDocumentCheckInCompleted(object state) {
-            if ((this.cd != null)) {
+            if ((this.documentCheckInCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.cd(this, new DocumentCheckInCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.documentCheckInCompleted(this, new DocumentCheckInCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -620,9 +620,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// This reports only on DocumentCheckInJSONCompleted.
         /// </summary>
         private void OnDocumentCheckInJSONCompleted(object state) {
-            if ((this.ce != null)) {
+            if ((this.documentCheckInJSONCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ce(this, new DocumentCheckInJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.documentCheckInJSONCompleted(this, new DocumentCheckInJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

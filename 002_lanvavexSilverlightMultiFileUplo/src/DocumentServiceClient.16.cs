@@ -45,12 +45,12 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// UI thread. With no subscriber, the response and any error are dropped without notice.
         /// </summary>
         private void OnDocumentGetVersionHistoryCompleted(object state) {
-            if ((this.cf != null)) {
+            if ((this.documentGetVersionHistoryCompleted != null)) {
                 // InvokeAsync always passes its own InvokeAsyncCompletedEventArgs as the state, so
                 // this cast holds. Results is the array built by OnEndDocumentGetVersionHistory;
                 // it is null when Error is set.
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.cf(this, new DocumentGetVersionHistoryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.documentGetVersionHistoryCompleted(this, new DocumentGetVersionHistoryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -117,9 +117,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// not see JSON results.
         /// </summary>
         private void OnDocumentGetVersionHistoryJSONCompleted(object state) {
-            if ((this.cg != null)) {
+            if ((this.documentGetVersionHistoryJSONCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.cg(this, new DocumentGetVersionHistoryJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.documentGetVersionHistoryJSONCompleted(this, new DocumentGetVersionHistoryJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -175,9 +175,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// caller cannot learn that the change did not take effect.
         /// </summary>
         private void OnDocumentSetMasterVersionCompleted(object state) {
-            if ((this.ch != null)) {
+            if ((this.documentSetMasterVersionCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ch(this, new DocumentSetMasterVersionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.documentSetMasterVersionCompleted(this, new DocumentSetMasterVersionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -225,9 +225,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnDocumentSetMasterVersionJSONCompleted(object state) {
-            if ((this.ci != null)) {
+            if ((this.documentSetMasterVersionJSONCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ci(this, new DocumentSetMasterVersionJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.documentSetMasterVersionJSONCompleted(this, new DocumentSetMasterVersionJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -275,9 +275,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnDocumentGetWorkingVersionIdCompleted(object state) {
-            if ((this.cj != null)) {
+            if ((this.documentGetWorkingVersionIdCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.cj(this, new DocumentGetWorkingVersionIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.documentGetWorkingVersionIdCompleted(this, new DocumentGetWorkingVersionIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -325,9 +325,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnDocumentGetWorkingVersionIdJSONCompleted(object state) {
-            if ((this.ck != null)) {
+            if ((this.documentGetWorkingVersionIdJSONCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ck(this, new DocumentGetWorkingVersionIdJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.documentGetWorkingVersionIdJSONCompleted(this, new DocumentGetWorkingVersionIdJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -375,9 +375,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnDocumentGetMasterVersionIdCompleted(object state) {
-            if ((this.cl != null)) {
+            if ((this.documentGetMasterVersionIdCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.cl(this, new DocumentGetMasterVersionIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.documentGetMasterVersionIdCompleted(this, new DocumentGetMasterVersionIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -425,9 +425,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnDocumentGetMasterVersionIdJSONCompleted(object state) {
-            if ((this.cm != null)) {
+            if ((this.documentGetMasterVersionIdJSONCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.cm(this, new DocumentGetMasterVersionIdJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.documentGetMasterVersionIdJSONCompleted(this, new DocumentGetMasterVersionIdJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -658,9 +658,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// A failure to create the task is reported only through e.Error here.
         /// </summary>
         private void OnBatchImportTaskCreateCompleted(object state) {
-            if ((this.dj != null)) {
+            if ((this.batchImportTaskCreateCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.dj(this, new BatchImportTaskCreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.batchImportTaskCreateCompleted(this, new BatchImportTaskCreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -45,13 +45,13 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
             // With no subscriber, the outcome is dropped, including any error, and nothing is
             // reported anywhere. Subscribe before calling BatchImportTaskCreateJSONAsync so that a
             // fast reply is not missed.
-            if ((this.dk != null)) {
+            if ((this.batchImportTaskCreateJSONCompleted != null)) {
                 // The state object is always the InvokeAsyncCompletedEventArgs that ClientBase
                 // built from the end step and the user state.
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
                 // Results, Error, Cancelled and UserState are copied across unchanged, so the
                 // typed args hold what OnEndBatchImportTaskCreateJSON returned.
-                this.dk(this, new BatchImportTaskCreateJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.batchImportTaskCreateJSONCompleted(this, new BatchImportTaskCreateJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -131,9 +131,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// discarded.
         /// </summary>
         private void OnBatchImportTaskDeleteCompleted(object state) {
-            if ((this.dl != null)) {
+            if ((this.batchImportTaskDeleteCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.dl(this, new BatchImportTaskDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.batchImportTaskDeleteCompleted(this, new BatchImportTaskDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -189,9 +189,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// dropped.
         /// </summary>
         private void OnBatchImportTaskDeleteJSONCompleted(object state) {
-            if ((this.dm != null)) {
+            if ((this.batchImportTaskDeleteJSONCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.dm(this, new BatchImportTaskDeleteJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.batchImportTaskDeleteJSONCompleted(this, new BatchImportTaskDeleteJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -249,9 +249,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// Errors from End reach handlers only through e.Error. This method does not throw them.
         /// </summary>
         private void OnBatchImportTaskGetCompleted(object state) {
-            if ((this.dn != null)) {
+            if ((this.batchImportTaskGetCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.dn(this, new BatchImportTaskGetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.batchImportTaskGetCompleted(this, new BatchImportTaskGetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -306,9 +306,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// Without a BatchImportTaskGetJSONCompleted subscriber, the reply is ignored.
         /// </summary>
         private void OnBatchImportTaskGetJSONCompleted(object state) {
-            if ((this.dp != null)) {
+            if ((this.batchImportTaskGetJSONCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.dp(this, new BatchImportTaskGetJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.batchImportTaskGetJSONCompleted(this, new BatchImportTaskGetJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -359,9 +359,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// Dispatched on the context captured at call time. Errors arrive through e.Error.
         /// </summary>
         private void OnBatchImportTaskGetListCompleted(object state) {
-            if ((this.dq != null)) {
+            if ((this.batchImportTaskGetListCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.dq(this, new BatchImportTaskGetListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.batchImportTaskGetListCompleted(this, new BatchImportTaskGetListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -415,9 +415,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// With no subscriber, the list result and any error are discarded.
         /// </summary>
         private void OnBatchImportTaskGetListJSONCompleted(object state) {
-            if ((this.dr != null)) {
+            if ((this.batchImportTaskGetListJSONCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.dr(this, new BatchImportTaskGetListJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.batchImportTaskGetListJSONCompleted(this, new BatchImportTaskGetListJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -468,9 +468,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// Errors from EndBatchImportTaskUpdate arrive here as e.Error, not as exceptions.
         /// </summary>
         private void OnBatchImportTaskUpdateCompleted(object state) {
-            if ((this.ds != null)) {
+            if ((this.batchImportTaskUpdateCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ds(this, new BatchImportTaskUpdateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.batchImportTaskUpdateCompleted(this, new BatchImportTaskUpdateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -525,9 +525,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// Without a BatchImportTaskUpdateJSONCompleted subscriber, the outcome is dropped.
         /// </summary>
         private void OnBatchImportTaskUpdateJSONCompleted(object state) {
-            if ((this.dt != null)) {
+            if ((this.batchImportTaskUpdateJSONCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.dt(this, new BatchImportTaskUpdateJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.batchImportTaskUpdateJSONCompleted(this, new BatchImportTaskUpdateJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -578,9 +578,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// Errors from EndBatchImportTaskRun surface only through e.Error in this event.
         /// </summary>
         private void OnBatchImportTaskRunCompleted(object state) {
-            if ((this.du != null)) {
+            if ((this.batchImportTaskRunCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.du(this, new BatchImportTaskRunCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.batchImportTaskRunCompleted(this, new BatchImportTaskRunCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

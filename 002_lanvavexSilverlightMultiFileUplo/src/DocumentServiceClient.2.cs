@@ -3,26 +3,26 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
     
     public partial class DocumentServiceClient : System.ServiceModel.ClientBase<IDocumentService>, IDocumentService {
         
-        private System.EventHandler<AnnotationsInfoGetCompletedEventArgs> bs;
-        private System.EventHandler<AnnotationsInfoGetJSONCompletedEventArgs> bt;
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> bu;
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> bv;
-        private System.EventHandler<ChangePasswordCompletedEventArgs> bw;
-        private System.EventHandler<ChangePasswordJSONCompletedEventArgs> bx;
-        private System.EventHandler<DocumentCheckOutCompletedEventArgs> bz;
-        private System.EventHandler<DocumentCheckOutJSONCompletedEventArgs> ca;
-        private System.EventHandler<DocumentUndoCheckOutCompletedEventArgs> cb;
-        private System.EventHandler<DocumentUndoCheckOutJSONCompletedEventArgs> cc;
-        private System.EventHandler<DocumentCheckInCompletedEventArgs> cd;
-        private System.EventHandler<DocumentCheckInJSONCompletedEventArgs> ce;
-        private System.EventHandler<DocumentGetVersionHistoryCompletedEventArgs> cf;
-        private System.EventHandler<DocumentGetVersionHistoryJSONCompletedEventArgs> cg;
-        private System.EventHandler<DocumentSetMasterVersionCompletedEventArgs> ch;
-        private System.EventHandler<DocumentSetMasterVersionJSONCompletedEventArgs> ci;
-        private System.EventHandler<DocumentGetWorkingVersionIdCompletedEventArgs> cj;
-        private System.EventHandler<DocumentGetWorkingVersionIdJSONCompletedEventArgs> ck;
-        private System.EventHandler<DocumentGetMasterVersionIdCompletedEventArgs> cl;
-        private System.EventHandler<DocumentGetMasterVersionIdJSONCompletedEventArgs> cm;
+        private System.EventHandler<AnnotationsInfoGetCompletedEventArgs> annotationsInfoGetCompleted;
+        private System.EventHandler<AnnotationsInfoGetJSONCompletedEventArgs> annotationsInfoGetJSONCompleted;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inboxFTReindexCompleted;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inboxFTReindexJSONCompleted;
+        private System.EventHandler<ChangePasswordCompletedEventArgs> changePasswordCompleted;
+        private System.EventHandler<ChangePasswordJSONCompletedEventArgs> changePasswordJSONCompleted;
+        private System.EventHandler<DocumentCheckOutCompletedEventArgs> documentCheckOutCompleted;
+        private System.EventHandler<DocumentCheckOutJSONCompletedEventArgs> documentCheckOutJSONCompleted;
+        private System.EventHandler<DocumentUndoCheckOutCompletedEventArgs> documentUndoCheckOutCompleted;
+        private System.EventHandler<DocumentUndoCheckOutJSONCompletedEventArgs> documentUndoCheckOutJSONCompleted;
+        private System.EventHandler<DocumentCheckInCompletedEventArgs> documentCheckInCompleted;
+        private System.EventHandler<DocumentCheckInJSONCompletedEventArgs> documentCheckInJSONCompleted;
+        private System.EventHandler<DocumentGetVersionHistoryCompletedEventArgs> documentGetVersionHistoryCompleted;
+        private System.EventHandler<DocumentGetVersionHistoryJSONCompletedEventArgs> documentGetVersionHistoryJSONCompleted;
+        private System.EventHandler<DocumentSetMasterVersionCompletedEventArgs> documentSetMasterVersionCompleted;
+        private System.EventHandler<DocumentSetMasterVersionJSONCompletedEventArgs> documentSetMasterVersionJSONCompleted;
+        private System.EventHandler<DocumentGetWorkingVersionIdCompletedEventArgs> documentGetWorkingVersionIdCompleted;
+        private System.EventHandler<DocumentGetWorkingVersionIdJSONCompletedEventArgs> documentGetWorkingVersionIdJSONCompleted;
+        private System.EventHandler<DocumentGetMasterVersionIdCompletedEventArgs> documentGetMasterVersionIdCompleted;
+        private System.EventHandler<DocumentGetMasterVersionIdJSONCompletedEventArgs> documentGetMasterVersionIdJSONCompleted;
         
         /// <summary>
         /// Uses the single endpoint configured for IDocumentService in the client configuration
@@ -116,12 +116,12 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
                     // If another thread subscribes or unsubscribes between this read and the
                     // exchange, the exchange fails and the loop retries with the fresh value, so
                     // neither change is lost.
-                    inplaceHandler = this.bs;
+                    inplaceHandler = this.annotationsInfoGetCompleted;
                     // Combine with a null snapshot returns the value itself. Combine with a null
                     // value returns the snapshot unchanged, so adding null changes nothing.
                     newHandler = ((System.EventHandler<AnnotationsInfoGetCompletedEventArgs>)(System.Delegate.Combine(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.bs, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.annotationsInfoGetCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
             // Same retry loop as add.
             remove {
@@ -129,13 +129,13 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
                 System.EventHandler<AnnotationsInfoGetCompletedEventArgs> newHandler;
                 do {
                     // Re-read on every pass; a failed exchange means this snapshot is stale.
-                    inplaceHandler = this.bs;
+                    inplaceHandler = this.annotationsInfoGetCompleted;
                     // Removing a handler that was never added leaves the list unchanged. Removing
                     // the last one sets the field back to null. If a handler was added twice, one
                     // remove drops only its last occurrence.
                     newHandler = ((System.EventHandler<AnnotationsInfoGetCompletedEventArgs>)(System.Delegate.Remove(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.bs, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.annotationsInfoGetCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
         }
         
@@ -144,25 +144,25 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// </summary>
         public event System.EventHandler<AnnotationsInfoGetJSONCompletedEventArgs> AnnotationsInfoGetJSONCompleted {
             // Subscribers here are kept apart from AnnotationsInfoGetCompleted's, because these
-            // accessors update bt rather than bs.
+            // accessors update annotationsInfoGetJSONCompleted rather than annotationsInfoGetCompleted.
             add {
                 System.EventHandler<AnnotationsInfoGetJSONCompletedEventArgs> inplaceHandler;
                 System.EventHandler<AnnotationsInfoGetJSONCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.bt;
+                    inplaceHandler = this.annotationsInfoGetJSONCompleted;
                     newHandler = ((System.EventHandler<AnnotationsInfoGetJSONCompletedEventArgs>)(System.Delegate.Combine(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.bt, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.annotationsInfoGetJSONCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
-            // Same compare-and-swap retry as the other remove accessors, on bt.
+            // Same compare-and-swap retry as the other remove accessors, on annotationsInfoGetJSONCompleted.
             remove {
                 System.EventHandler<AnnotationsInfoGetJSONCompletedEventArgs> inplaceHandler;
                 System.EventHandler<AnnotationsInfoGetJSONCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.bt;
+                    inplaceHandler = this.annotationsInfoGetJSONCompleted;
                     newHandler = ((System.EventHandler<AnnotationsInfoGetJSONCompletedEventArgs>)(System.Delegate.Remove(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.bt, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.annotationsInfoGetJSONCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
         }
         
@@ -176,20 +176,20 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inplaceHandler;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.bu;
+                    inplaceHandler = this.inboxFTReindexCompleted;
                     newHandler = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.bu, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.inboxFTReindexCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
-            // Retries until no other thread has changed bu between the read and the exchange.
+            // Retries until no other thread has changed inboxFTReindexCompleted between the read and the exchange.
             remove {
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inplaceHandler;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.bu;
+                    inplaceHandler = this.inboxFTReindexCompleted;
                     newHandler = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.bu, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.inboxFTReindexCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
         }
         
@@ -197,26 +197,26 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// An event raised upon completion of the InboxFTReindexJSON operation.
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> InboxFTReindexJSONCompleted {
-            // Uses bv, separate from InboxFTReindexCompleted's bu, so each event keeps its own
+            // Uses inboxFTReindexJSONCompleted, separate from InboxFTReindexCompleted's inboxFTReindexCompleted, so each event keeps its own
             // subscriber list.
             add {
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inplaceHandler;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.bv;
+                    inplaceHandler = this.inboxFTReindexJSONCompleted;
                     newHandler = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.bv, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.inboxFTReindexJSONCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
-            // Same retry loop on bv. Removing an absent handler leaves the list unchanged.
+            // Same retry loop on inboxFTReindexJSONCompleted. Removing an absent handler leaves the list unchanged.
             remove {
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inplaceHandler;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.bv;
+                    inplaceHandler = this.inboxFTReindexJSONCompleted;
                     newHandler = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.bv, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.inboxFTReindexJSONCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
         }
         
@@ -224,26 +224,26 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// An event raised upon completion of the ChangePassword operation.
         /// </summary>
         public event System.EventHandler<ChangePasswordCompletedEventArgs> ChangePasswordCompleted {
-            // Add follows the same lock-free pattern, here on bw.
+            // Add follows the same lock-free pattern, here on changePasswordCompleted.
             add {
                 System.EventHandler<ChangePasswordCompletedEventArgs> inplaceHandler;
                 System.EventHandler<ChangePasswordCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.bw;
+                    inplaceHandler = this.changePasswordCompleted;
                     newHandler = ((System.EventHandler<ChangePasswordCompletedEventArgs>)(System.Delegate.Combine(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.bw, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.changePasswordCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
-            // A concurrent add on bw forces this loop to repeat with the newer list rather than
+            // A concurrent add on changePasswordCompleted forces this loop to repeat with the newer list rather than
             // overwrite it.
             remove {
                 System.EventHandler<ChangePasswordCompletedEventArgs> inplaceHandler;
                 System.EventHandler<ChangePasswordCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.bw;
+                    inplaceHandler = this.changePasswordCompleted;
                     newHandler = ((System.EventHandler<ChangePasswordCompletedEventArgs>)(System.Delegate.Remove(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.bw, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.changePasswordCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
         }
         
@@ -251,26 +251,26 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// An event raised upon completion of the ChangePasswordJSON operation.
         /// </summary>
         public event System.EventHandler<ChangePasswordJSONCompletedEventArgs> ChangePasswordJSONCompleted {
-            // Kept apart from ChangePasswordCompleted, because these accessors update bx rather
-            // than bw.
+            // Kept apart from ChangePasswordCompleted, because these accessors update changePasswordJSONCompleted rather
+            // than changePasswordCompleted.
             add {
                 System.EventHandler<ChangePasswordJSONCompletedEventArgs> inplaceHandler;
                 System.EventHandler<ChangePasswordJSONCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.bx;
+                    inplaceHandler = this.changePasswordJSONCompleted;
                     newHandler = ((System.EventHandler<ChangePasswordJSONCompletedEventArgs>)(System.Delegate.Combine(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.bx, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.changePasswordJSONCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
-            // Same retry loop on bx.
+            // Same retry loop on changePasswordJSONCompleted.
             remove {
                 System.EventHandler<ChangePasswordJSONCompletedEventArgs> inplaceHandler;
                 System.EventHandler<ChangePasswordJSONCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.bx;
+                    inplaceHandler = this.changePasswordJSONCompleted;
                     newHandler = ((System.EventHandler<ChangePasswordJSONCompletedEventArgs>)(System.Delegate.Remove(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.bx, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.changePasswordJSONCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
         }
         
@@ -278,15 +278,15 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// An event raised upon completion of the DocumentCheckOut operation.
         /// </summary>
         public event System.EventHandler<DocumentCheckOutCompletedEventArgs> DocumentCheckOutCompleted {
-            // Lock-free add on bz. Adding the same handler twice makes it run twice per raise.
+            // Lock-free add on documentCheckOutCompleted. Adding the same handler twice makes it run twice per raise.
             add {
                 System.EventHandler<DocumentCheckOutCompletedEventArgs> inplaceHandler;
                 System.EventHandler<DocumentCheckOutCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.bz;
+                    inplaceHandler = this.documentCheckOutCompleted;
                     newHandler = ((System.EventHandler<DocumentCheckOutCompletedEventArgs>)(System.Delegate.Combine(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.bz, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.documentCheckOutCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
             // Drops one occurrence of the handler per call; a handler added twice needs two
             // removes.
@@ -294,10 +294,10 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
                 System.EventHandler<DocumentCheckOutCompletedEventArgs> inplaceHandler;
                 System.EventHandler<DocumentCheckOutCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.bz;
+                    inplaceHandler = this.documentCheckOutCompleted;
                     newHandler = ((System.EventHandler<DocumentCheckOutCompletedEventArgs>)(System.Delegate.Remove(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.bz, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.documentCheckOutCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
         }
         
@@ -305,26 +305,26 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// An event raised upon completion of the DocumentCheckOutJSON operation.
         /// </summary>
         public event System.EventHandler<DocumentCheckOutJSONCompletedEventArgs> DocumentCheckOutJSONCompleted {
-            // Kept apart from DocumentCheckOutCompleted, because these accessors update ca rather
-            // than bz.
+            // Kept apart from DocumentCheckOutCompleted, because these accessors update documentCheckOutJSONCompleted rather
+            // than documentCheckOutCompleted.
             add {
                 System.EventHandler<DocumentCheckOutJSONCompletedEventArgs> inplaceHandler;
                 System.EventHandler<DocumentCheckOutJSONCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.ca;
+                    inplaceHandler = this.documentCheckOutJSONCompleted;
                     newHandler = ((System.EventHandler<DocumentCheckOutJSONCompletedEventArgs>)(System.Delegate.Combine(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.ca, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.documentCheckOutJSONCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
-            // Same retry loop on ca.
+            // Same retry loop on documentCheckOutJSONCompleted.
             remove {
                 System.EventHandler<DocumentCheckOutJSONCompletedEventArgs> inplaceHandler;
                 System.EventHandler<DocumentCheckOutJSONCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.ca;
+                    inplaceHandler = this.documentCheckOutJSONCompleted;
                     newHandler = ((System.EventHandler<DocumentCheckOutJSONCompletedEventArgs>)(System.Delegate.Remove(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.ca, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.documentCheckOutJSONCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
         }
         
@@ -332,26 +332,26 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// An event raised upon completion of the DocumentUndoCheckOut operation.
         /// </summary>
         public event System.EventHandler<DocumentUndoCheckOutCompletedEventArgs> DocumentUndoCheckOutCompleted {
-            // Lock-free add on cb; the exchange loop keeps concurrent subscriptions from
+            // Lock-free add on documentUndoCheckOutCompleted; the exchange loop keeps concurrent subscriptions from
             // overwriting each other.
             add {
                 System.EventHandler<DocumentUndoCheckOutCompletedEventArgs> inplaceHandler;
                 System.EventHandler<DocumentUndoCheckOutCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.cb;
+                    inplaceHandler = this.documentUndoCheckOutCompleted;
                     newHandler = ((System.EventHandler<DocumentUndoCheckOutCompletedEventArgs>)(System.Delegate.Combine(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.cb, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.documentUndoCheckOutCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
-            // Removing the last handler leaves cb null.
+            // Removing the last handler leaves documentUndoCheckOutCompleted null.
             remove {
                 System.EventHandler<DocumentUndoCheckOutCompletedEventArgs> inplaceHandler;
                 System.EventHandler<DocumentUndoCheckOutCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.cb;
+                    inplaceHandler = this.documentUndoCheckOutCompleted;
                     newHandler = ((System.EventHandler<DocumentUndoCheckOutCompletedEventArgs>)(System.Delegate.Remove(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.cb, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.documentUndoCheckOutCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
         }
         
@@ -359,26 +359,26 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// An event raised upon completion of the DocumentUndoCheckOutJSON operation.
         /// </summary>
         public event System.EventHandler<DocumentUndoCheckOutJSONCompletedEventArgs> DocumentUndoCheckOutJSONCompleted {
-            // Kept apart from DocumentUndoCheckOutCompleted, because these accessors update cc
-            // rather than cb.
+            // Kept apart from DocumentUndoCheckOutCompleted, because these accessors update documentUndoCheckOutJSONCompleted
+            // rather than documentUndoCheckOutCompleted.
             add {
                 System.EventHandler<DocumentUndoCheckOutJSONCompletedEventArgs> inplaceHandler;
                 System.EventHandler<DocumentUndoCheckOutJSONCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.cc;
+                    inplaceHandler = this.documentUndoCheckOutJSONCompleted;
                     newHandler = ((System.EventHandler<DocumentUndoCheckOutJSONCompletedEventArgs>)(System.Delegate.Combine(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.cc, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.documentUndoCheckOutJSONCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
-            // Same retry loop on cc.
+            // Same retry loop on documentUndoCheckOutJSONCompleted.
             remove {
                 System.EventHandler<DocumentUndoCheckOutJSONCompletedEventArgs> inplaceHandler;
                 System.EventHandler<DocumentUndoCheckOutJSONCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.cc;
+                    inplaceHandler = this.documentUndoCheckOutJSONCompleted;
                     newHandler = ((System.EventHandler<DocumentUndoCheckOutJSONCompletedEventArgs>)(System.Delegate.Remove(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.cc, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.documentUndoCheckOutJSONCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
         }
         
@@ -386,25 +386,25 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// An event raised upon completion of the DocumentCheckIn operation.
         /// </summary>
         public event System.EventHandler<DocumentCheckInCompletedEventArgs> DocumentCheckInCompleted {
-            // Lock-free add on cd, retried until the field still holds the delegate just read.
+            // Lock-free add on documentCheckInCompleted, retried until the field still holds the delegate just read.
             add {
                 System.EventHandler<DocumentCheckInCompletedEventArgs> inplaceHandler;
                 System.EventHandler<DocumentCheckInCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.cd;
+                    inplaceHandler = this.documentCheckInCompleted;
                     newHandler = ((System.EventHandler<DocumentCheckInCompletedEventArgs>)(System.Delegate.Combine(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.cd, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.documentCheckInCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
-            // Same retry loop on cd.
+            // Same retry loop on documentCheckInCompleted.
             remove {
                 System.EventHandler<DocumentCheckInCompletedEventArgs> inplaceHandler;
                 System.EventHandler<DocumentCheckInCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.cd;
+                    inplaceHandler = this.documentCheckInCompleted;
                     newHandler = ((System.EventHandler<DocumentCheckInCompletedEventArgs>)(System.Delegate.Remove(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.cd, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.documentCheckInCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
         }
         
@@ -412,26 +412,26 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// An event raised upon completion of the DocumentCheckInJSON operation.
         /// </summary>
         public event System.EventHandler<DocumentCheckInJSONCompletedEventArgs> DocumentCheckInJSONCompleted {
-            // Kept apart from DocumentCheckInCompleted, because these accessors update ce rather
-            // than cd.
+            // Kept apart from DocumentCheckInCompleted, because these accessors update documentCheckInJSONCompleted rather
+            // than documentCheckInCompleted.
             add {
                 System.EventHandler<DocumentCheckInJSONCompletedEventArgs> inplaceHandler;
                 System.EventHandler<DocumentCheckInJSONCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.ce;
+                    inplaceHandler = this.documentCheckInJSONCompleted;
                     newHandler = ((System.EventHandler<DocumentCheckInJSONCompletedEventArgs>)(System.Delegate.Combine(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.ce, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.documentCheckInJSONCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
-            // Same retry loop on ce.
+            // Same retry loop on documentCheckInJSONCompleted.
             remove {
                 System.EventHandler<DocumentCheckInJSONCompletedEventArgs> inplaceHandler;
                 System.EventHandler<DocumentCheckInJSONCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.ce;
+                    inplaceHandler = this.documentCheckInJSONCompleted;
                     newHandler = ((System.EventHandler<DocumentCheckInJSONCompletedEventArgs>)(System.Delegate.Remove(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.ce, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.documentCheckInJSONCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
         }
         
@@ -439,25 +439,25 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// An event raised upon completion of the DocumentGetVersionHistory operation.
         /// </summary>
         public event System.EventHandler<DocumentGetVersionHistoryCompletedEventArgs> DocumentGetVersionHistoryCompleted {
-            // Lock-free add on cf.
+            // Lock-free add on documentGetVersionHistoryCompleted.
             add {
                 System.EventHandler<DocumentGetVersionHistoryCompletedEventArgs> inplaceHandler;
                 System.EventHandler<DocumentGetVersionHistoryCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.cf;
+                    inplaceHandler = this.documentGetVersionHistoryCompleted;
                     newHandler = ((System.EventHandler<DocumentGetVersionHistoryCompletedEventArgs>)(System.Delegate.Combine(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.cf, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.documentGetVersionHistoryCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
-            // Same retry loop on cf. Removing an absent handler changes nothing.
+            // Same retry loop on documentGetVersionHistoryCompleted. Removing an absent handler changes nothing.
             remove {
                 System.EventHandler<DocumentGetVersionHistoryCompletedEventArgs> inplaceHandler;
                 System.EventHandler<DocumentGetVersionHistoryCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.cf;
+                    inplaceHandler = this.documentGetVersionHistoryCompleted;
                     newHandler = ((System.EventHandler<DocumentGetVersionHistoryCompletedEventArgs>)(System.Delegate.Remove(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.cf, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.documentGetVersionHistoryCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
         }
         
@@ -466,25 +466,25 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// </summary>
         public event System.EventHandler<DocumentGetVersionHistoryJSONCompletedEventArgs> DocumentGetVersionHistoryJSONCompleted {
             // Kept apart from DocumentGetVersionHistoryCompleted, because these accessors update
-            // cg rather than cf.
+            // documentGetVersionHistoryJSONCompleted rather than documentGetVersionHistoryCompleted.
             add {
                 System.EventHandler<DocumentGetVersionHistoryJSONCompletedEventArgs> inplaceHandler;
                 System.EventHandler<DocumentGetVersionHistoryJSONCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.cg;
+                    inplaceHandler = this.documentGetVersionHistoryJSONCompleted;
                     newHandler = ((System.EventHandler<DocumentGetVersionHistoryJSONCompletedEventArgs>)(System.Delegate.Combine(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.cg, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.documentGetVersionHistoryJSONCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
-            // Same retry loop on cg.
+            // Same retry loop on documentGetVersionHistoryJSONCompleted.
             remove {
                 System.EventHandler<DocumentGetVersionHistoryJSONCompletedEventArgs> inplaceHandler;
                 System.EventHandler<DocumentGetVersionHistoryJSONCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.cg;
+                    inplaceHandler = this.documentGetVersionHistoryJSONCompleted;
                     newHandler = ((System.EventHandler<DocumentGetVersionHistoryJSONCompletedEventArgs>)(System.Delegate.Remove(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.cg, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.documentGetVersionHistoryJSONCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
         }
         
@@ -492,25 +492,25 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// An event raised upon completion of the DocumentSetMasterVersion operation.
         /// </summary>
         public event System.EventHandler<DocumentSetMasterVersionCompletedEventArgs> DocumentSetMasterVersionCompleted {
-            // Lock-free add on ch.
+            // Lock-free add on documentSetMasterVersionCompleted.
             add {
                 System.EventHandler<DocumentSetMasterVersionCompletedEventArgs> inplaceHandler;
                 System.EventHandler<DocumentSetMasterVersionCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.ch;
+                    inplaceHandler = this.documentSetMasterVersionCompleted;
                     newHandler = ((System.EventHandler<DocumentSetMasterVersionCompletedEventArgs>)(System.Delegate.Combine(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.ch, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.documentSetMasterVersionCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
-            // Same retry loop on ch.
+            // Same retry loop on documentSetMasterVersionCompleted.
             remove {
                 System.EventHandler<DocumentSetMasterVersionCompletedEventArgs> inplaceHandler;
                 System.EventHandler<DocumentSetMasterVersionCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.ch;
+                    inplaceHandler = this.documentSetMasterVersionCompleted;
                     newHandler = ((System.EventHandler<DocumentSetMasterVersionCompletedEventArgs>)(System.Delegate.Remove(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.ch, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.documentSetMasterVersionCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
         }
         
@@ -518,26 +518,26 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// An event raised upon completion of the DocumentSetMasterVersionJSON operation.
         /// </summary>
         public event System.EventHandler<DocumentSetMasterVersionJSONCompletedEventArgs> DocumentSetMasterVersionJSONCompleted {
-            // Kept apart from DocumentSetMasterVersionCompleted, because these accessors update ci
-            // rather than ch.
+            // Kept apart from DocumentSetMasterVersionCompleted, because these accessors update documentSetMasterVersionJSONCompleted
+            // rather than documentSetMasterVersionCompleted.
             add {
                 System.EventHandler<DocumentSetMasterVersionJSONCompletedEventArgs> inplaceHandler;
                 System.EventHandler<DocumentSetMasterVersionJSONCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.ci;
+                    inplaceHandler = this.documentSetMasterVersionJSONCompleted;
                     newHandler = ((System.EventHandler<DocumentSetMasterVersionJSONCompletedEventArgs>)(System.Delegate.Combine(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.ci, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.documentSetMasterVersionJSONCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
-            // Same retry loop on ci.
+            // Same retry loop on documentSetMasterVersionJSONCompleted.
             remove {
                 System.EventHandler<DocumentSetMasterVersionJSONCompletedEventArgs> inplaceHandler;
                 System.EventHandler<DocumentSetMasterVersionJSONCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.ci;
+                    inplaceHandler = this.documentSetMasterVersionJSONCompleted;
                     newHandler = ((System.EventHandler<DocumentSetMasterVersionJSONCompletedEventArgs>)(System.Delegate.Remove(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.ci, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.documentSetMasterVersionJSONCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
         }
         
@@ -545,25 +545,25 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// An event raised upon completion of the DocumentGetWorkingVersionId operation.
         /// </summary>
         public event System.EventHandler<DocumentGetWorkingVersionIdCompletedEventArgs> DocumentGetWorkingVersionIdCompleted {
-            // Lock-free add on cj.
+            // Lock-free add on documentGetWorkingVersionIdCompleted.
             add {
                 System.EventHandler<DocumentGetWorkingVersionIdCompletedEventArgs> inplaceHandler;
                 System.EventHandler<DocumentGetWorkingVersionIdCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.cj;
+                    inplaceHandler = this.documentGetWorkingVersionIdCompleted;
                     newHandler = ((System.EventHandler<DocumentGetWorkingVersionIdCompletedEventArgs>)(System.Delegate.Combine(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.cj, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.documentGetWorkingVersionIdCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
-            // Same retry loop on cj.
+            // Same retry loop on documentGetWorkingVersionIdCompleted.
             remove {
                 System.EventHandler<DocumentGetWorkingVersionIdCompletedEventArgs> inplaceHandler;
                 System.EventHandler<DocumentGetWorkingVersionIdCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.cj;
+                    inplaceHandler = this.documentGetWorkingVersionIdCompleted;
                     newHandler = ((System.EventHandler<DocumentGetWorkingVersionIdCompletedEventArgs>)(System.Delegate.Remove(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.cj, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.documentGetWorkingVersionIdCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
         }
         
@@ -572,25 +572,25 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// </summary>
         public event System.EventHandler<DocumentGetWorkingVersionIdJSONCompletedEventArgs> DocumentGetWorkingVersionIdJSONCompleted {
             // Kept apart from DocumentGetWorkingVersionIdCompleted, because these accessors update
-            // ck rather than cj.
+            // documentGetWorkingVersionIdJSONCompleted rather than documentGetWorkingVersionIdCompleted.
             add {
                 System.EventHandler<DocumentGetWorkingVersionIdJSONCompletedEventArgs> inplaceHandler;
                 System.EventHandler<DocumentGetWorkingVersionIdJSONCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.ck;
+                    inplaceHandler = this.documentGetWorkingVersionIdJSONCompleted;
                     newHandler = ((System.EventHandler<DocumentGetWorkingVersionIdJSONCompletedEventArgs>)(System.Delegate.Combine(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.ck, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.documentGetWorkingVersionIdJSONCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
-            // Same retry loop on ck.
+            // Same retry loop on documentGetWorkingVersionIdJSONCompleted.
             remove {
                 System.EventHandler<DocumentGetWorkingVersionIdJSONCompletedEventArgs> inplaceHandler;
                 System.EventHandler<DocumentGetWorkingVersionIdJSONCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.ck;
+                    inplaceHandler = this.documentGetWorkingVersionIdJSONCompleted;
                     newHandler = ((System.EventHandler<DocumentGetWorkingVersionIdJSONCompletedEventArgs>)(System.Delegate.Remove(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.ck, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.documentGetWorkingVersionIdJSONCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
         }
         
@@ -598,25 +598,25 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// An event raised upon completion of the DocumentGetMasterVersionId operation.
         /// </summary>
         public event System.EventHandler<DocumentGetMasterVersionIdCompletedEventArgs> DocumentGetMasterVersionIdCompleted {
-            // Lock-free add on cl.
+            // Lock-free add on documentGetMasterVersionIdCompleted.
             add {
                 System.EventHandler<DocumentGetMasterVersionIdCompletedEventArgs> inplaceHandler;
                 System.EventHandler<DocumentGetMasterVersionIdCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.cl;
+                    inplaceHandler = this.documentGetMasterVersionIdCompleted;
                     newHandler = ((System.EventHandler<DocumentGetMasterVersionIdCompletedEventArgs>)(System.Delegate.Combine(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.cl, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.documentGetMasterVersionIdCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
-            // Same retry loop on cl.
+            // Same retry loop on documentGetMasterVersionIdCompleted.
             remove {
                 System.EventHandler<DocumentGetMasterVersionIdCompletedEventArgs> inplaceHandler;
                 System.EventHandler<DocumentGetMasterVersionIdCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.cl;
+                    inplaceHandler = this.documentGetMasterVersionIdCompleted;
                     newHandler = ((System.EventHandler<DocumentGetMasterVersionIdCompletedEventArgs>)(System.Delegate.Remove(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.cl, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.documentGetMasterVersionIdCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
         }
         
@@ -625,25 +625,25 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// </summary>
         public event System.EventHandler<DocumentGetMasterVersionIdJSONCompletedEventArgs> DocumentGetMasterVersionIdJSONCompleted {
             // Kept apart from DocumentGetMasterVersionIdCompleted, because these accessors update
-            // cm rather than cl.
+            // documentGetMasterVersionIdJSONCompleted rather than documentGetMasterVersionIdCompleted.
             add {
                 System.EventHandler<DocumentGetMasterVersionIdJSONCompletedEventArgs> inplaceHandler;
                 System.EventHandler<DocumentGetMasterVersionIdJSONCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.cm;
+                    inplaceHandler = this.documentGetMasterVersionIdJSONCompleted;
                     newHandler = ((System.EventHandler<DocumentGetMasterVersionIdJSONCompletedEventArgs>)(System.Delegate.Combine(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.cm, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.documentGetMasterVersionIdJSONCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
-            // Same retry loop on cm; removing the last handler leaves cm null.
+            // Same retry loop on documentGetMasterVersionIdJSONCompleted; removing the last handler leaves documentGetMasterVersionIdJSONCompleted null.
             remove {
                 System.EventHandler<DocumentGetMasterVersionIdJSONCompletedEventArgs> inplaceHandler;
                 System.EventHandler<DocumentGetMasterVersionIdJSONCompletedEventArgs> newHandler;
                 do {
-                    inplaceHandler = this.cm;
+                    inplaceHandler = this.documentGetMasterVersionIdJSONCompleted;
                     newHandler = ((System.EventHandler<DocumentGetMasterVersionIdJSONCompletedEventArgs>)(System.Delegate.Remove(inplaceHandler, value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange(ref this.cm, newHandler, inplaceHandler) != (object)inplaceHandler);
+                while ((object)System.Threading.Interlocked.CompareExchange(ref this.documentGetMasterVersionIdJSONCompleted, newHandler, inplaceHandler) != (object)inplaceHandler);
             }
         }
     }

@@ -21,9 +21,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
 
         private void OnBatchImportTaskRunJSONCompleted(object state) {
-            if ((this.dv != null)) {
+            if ((this.batchImportTaskRunJSONCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.dv(this, new BatchImportTaskRunJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.batchImportTaskRunJSONCompleted(this, new BatchImportTaskRunJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -67,9 +67,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnDocumentMoveCompleted(object state) {
-            if ((this.dw != null)) {
+            if ((this.documentMoveCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.dw(this, new DocumentMoveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.documentMoveCompleted(this, new DocumentMoveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -113,9 +113,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnDocumentMoveJSONCompleted(object state) {
-            if ((this.dx != null)) {
+            if ((this.documentMoveJSONCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.dx(this, new DocumentMoveJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.documentMoveJSONCompleted(this, new DocumentMoveJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -159,9 +159,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnCaptureTemplateCreateCompleted(object state) {
-            if ((this.dy != null)) {
+            if ((this.captureTemplateCreateCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.dy(this, new CaptureTemplateCreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.captureTemplateCreateCompleted(this, new CaptureTemplateCreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -205,9 +205,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnCaptureTemplateCreateJSONCompleted(object state) {
-            if ((this.dz != null)) {
+            if ((this.captureTemplateCreateJSONCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.dz(this, new CaptureTemplateCreateJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.captureTemplateCreateJSONCompleted(this, new CaptureTemplateCreateJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -251,9 +251,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnCaptureTemplateUpdateCompleted(object state) {
-            if ((this.ea != null)) {
+            if ((this.captureTemplateUpdateCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ea(this, new CaptureTemplateUpdateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.captureTemplateUpdateCompleted(this, new CaptureTemplateUpdateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -297,9 +297,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnCaptureTemplateUpdateJSONCompleted(object state) {
-            if ((this.eb != null)) {
+            if ((this.captureTemplateUpdateJSONCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.eb(this, new CaptureTemplateUpdateJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.captureTemplateUpdateJSONCompleted(this, new CaptureTemplateUpdateJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -343,9 +343,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnCaptureTemplateDeleteCompleted(object state) {
-            if ((this.ec != null)) {
+            if ((this.captureTemplateDeleteCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ec(this, new CaptureTemplateDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.captureTemplateDeleteCompleted(this, new CaptureTemplateDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -389,9 +389,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnCaptureTemplateDeleteJSONCompleted(object state) {
-            if ((this.ed != null)) {
+            if ((this.captureTemplateDeleteJSONCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ed(this, new CaptureTemplateDeleteJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.captureTemplateDeleteJSONCompleted(this, new CaptureTemplateDeleteJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -435,9 +435,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnCaptureTemplateGetListCompleted(object state) {
-            if ((this.ee != null)) {
+            if ((this.captureTemplateGetListCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ee(this, new CaptureTemplateGetListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.captureTemplateGetListCompleted(this, new CaptureTemplateGetListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -231,9 +231,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// Does nothing if no handler is subscribed. The result of the call is then dropped.
         /// </summary>
         private void OnDocumentGetSharePointFolderListByTypeCompleted(object state) {
-            if ((this.gs != null)) {
+            if ((this.documentGetSharePointFolderListByTypeCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.gs(this, new DocumentGetSharePointFolderListByTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.documentGetSharePointFolderListByTypeCompleted(this, new DocumentGetSharePointFolderListByTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -292,9 +292,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// non-JSON event, so handlers attached to one don't see the other's results.
         /// </summary>
         private void OnDocumentGetSharePointFolderListByTypeJSONCompleted(object state) {
-            if ((this.gt != null)) {
+            if ((this.documentGetSharePointFolderListByTypeJSONCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.gt(this, new DocumentGetSharePointFolderListByTypeJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.documentGetSharePointFolderListByTypeJSONCompleted(this, new DocumentGetSharePointFolderListByTypeJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -356,9 +356,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// forwarded unchanged.
         /// </summary>
         private void OnDocumentGetFolderOrInboxListByTypeCompleted(object state) {
-            if ((this.gu != null)) {
+            if ((this.documentGetFolderOrInboxListByTypeCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.gu(this, new DocumentGetFolderOrInboxListByTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.documentGetFolderOrInboxListByTypeCompleted(this, new DocumentGetFolderOrInboxListByTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -415,9 +415,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// Raises the JSON-specific event, which is separate from the non-JSON event.
         /// </summary>
         private void OnDocumentGetFolderOrInboxListByTypeJSONCompleted(object state) {
-            if ((this.gv != null)) {
+            if ((this.documentGetFolderOrInboxListByTypeJSONCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.gv(this, new DocumentGetFolderOrInboxListByTypeJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.documentGetFolderOrInboxListByTypeJSONCompleted(this, new DocumentGetFolderOrInboxListByTypeJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -478,9 +478,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// cancelled flag and userState.
         /// </summary>
         private void OnQueryGetTypesListCompleted(object state) {
-            if ((this.gw != null)) {
+            if ((this.queryGetTypesListCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.gw(this, new QueryGetTypesListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryGetTypesListCompleted(this, new QueryGetTypesListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -537,9 +537,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// Raises QueryGetTypesListJSONCompleted, which is separate from the non-JSON event.
         /// </summary>
         private void OnQueryGetTypesListJSONCompleted(object state) {
-            if ((this.gx != null)) {
+            if ((this.queryGetTypesListJSONCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.gx(this, new QueryGetTypesListJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryGetTypesListJSONCompleted(this, new QueryGetTypesListJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -24,7 +24,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
             private void OnQueryRunByTypeCompleted(object state) {
                 // With no subscriber the result is dropped silently, including any Error;
                 // subscribe before starting the call or a failed query goes unnoticed.
-                if ((this.gy != null)) {
+                if ((this.queryRunByTypeCompleted != null)) {
                     // The posted state is always the InvokeAsyncCompletedEventArgs built by
                     // ClientBase, so this cast holds for every completion, whether it succeeded,
                     // failed or was cancelled.
@@ -32,7 +32,7 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
                     // Results, Error, Cancelled and UserState are passed through unchanged; when
                     // Error is set, reading the typed result from the event args is expected to
                     // throw rather than return null.
-                    this.gy(this, new QueryRunByTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                    this.queryRunByTypeCompleted(this, new QueryRunByTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
                 }
             }
             
@@ -107,9 +107,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
             /// outcome, errors included, is discarded.
             /// </summary>
             private void OnQueryRunByTypeJSONCompleted(object state) {
-                if ((this.gz != null)) {
+                if ((this.queryRunByTypeJSONCompleted != null)) {
                     InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                    this.gz(this, new QueryRunByTypeJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                    this.queryRunByTypeJSONCompleted(this, new QueryRunByTypeJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
                 }
             }
             
@@ -175,9 +175,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
             /// Posted back on the captured context; skipped entirely if no handler is attached.
             /// </summary>
             private void OnFederatedQueryRunByTypeCompleted(object state) {
-                if ((this.ha != null)) {
+                if ((this.federatedQueryRunByTypeCompleted != null)) {
                     InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                    this.ha(this, new FederatedQueryRunByTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                    this.federatedQueryRunByTypeCompleted(this, new FederatedQueryRunByTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
                 }
             }
             
@@ -235,9 +235,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
             /// this event's Error.
             /// </summary>
             private void OnFederatedQueryRunByTypeJSONCompleted(object state) {
-                if ((this.hb != null)) {
+                if ((this.federatedQueryRunByTypeJSONCompleted != null)) {
                     InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                    this.hb(this, new FederatedQueryRunByTypeJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                    this.federatedQueryRunByTypeJSONCompleted(this, new FederatedQueryRunByTypeJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
                 }
             }
             
@@ -301,9 +301,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
             /// visible to the caller.
             /// </summary>
             private void OnFederatedQueryCreateCompleted(object state) {
-                if ((this.hc != null)) {
+                if ((this.federatedQueryCreateCompleted != null)) {
                     InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                    this.hc(this, new FederatedQueryCreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                    this.federatedQueryCreateCompleted(this, new FederatedQueryCreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
                 }
             }
             
@@ -360,9 +360,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
             /// Completion for the JSON create, raised only when a handler is attached.
             /// </summary>
             private void OnFederatedQueryCreateJSONCompleted(object state) {
-                if ((this.hd != null)) {
+                if ((this.federatedQueryCreateJSONCompleted != null)) {
                     InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                    this.hd(this, new FederatedQueryCreateJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                    this.federatedQueryCreateJSONCompleted(this, new FederatedQueryCreateJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
                 }
             }
             
@@ -421,9 +421,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
             /// Update results and faults reach the caller only through this event.
             /// </summary>
             private void OnFederatedQueryUpdateCompleted(object state) {
-                if ((this.he != null)) {
+                if ((this.federatedQueryUpdateCompleted != null)) {
                     InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                    this.he(this, new FederatedQueryUpdateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                    this.federatedQueryUpdateCompleted(this, new FederatedQueryUpdateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
                 }
             }
             
@@ -480,9 +480,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
             /// Completion for the JSON update.
             /// </summary>
             private void OnFederatedQueryUpdateJSONCompleted(object state) {
-                if ((this.hf != null)) {
+                if ((this.federatedQueryUpdateJSONCompleted != null)) {
                     InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                    this.hf(this, new FederatedQueryUpdateJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                    this.federatedQueryUpdateJSONCompleted(this, new FederatedQueryUpdateJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
                 }
             }
             
@@ -541,9 +541,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
             /// type is the same.
             /// </summary>
             private void OnQueryRunAdHocByTypeCompleted(object state) {
-                if ((this.hg != null)) {
+                if ((this.queryRunAdHocByTypeCompleted != null)) {
                     InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                    this.hg(this, new QueryRunAdHocByTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                    this.queryRunAdHocByTypeCompleted(this, new QueryRunAdHocByTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
                 }
             }
             
@@ -597,9 +597,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
             /// Completion for the JSON ad hoc run.
             /// </summary>
             private void OnQueryRunAdHocByTypeJSONCompleted(object state) {
-                if ((this.hh != null)) {
+                if ((this.queryRunAdHocByTypeJSONCompleted != null)) {
                     InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                    this.hh(this, new QueryRunAdHocByTypeJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                    this.queryRunAdHocByTypeJSONCompleted(this, new QueryRunAdHocByTypeJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
                 }
             }
             

@@ -563,9 +563,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
 		/// check Error before using the result.
 		/// </summary>
 		private void OnQueryExportJSONCompleted(object state) {
-			if ((this.ly != null)) {
+			if ((this.queryExportJSONCompleted != null)) {
 				System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-				this.ly(this, new QueryExportJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.queryExportJSONCompleted(this, new QueryExportJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 		/// <summary>

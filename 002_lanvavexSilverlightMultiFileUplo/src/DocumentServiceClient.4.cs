@@ -5,131 +5,131 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
     
     public partial class DocumentServiceClient : System.ServiceModel.ClientBase<IDocumentService>, IDocumentService {
         
-        private System.EventHandler<BatchImportTaskCreateCompletedEventArgs> dj;
-        private System.EventHandler<BatchImportTaskCreateJSONCompletedEventArgs> dk;
-        private System.EventHandler<BatchImportTaskDeleteCompletedEventArgs> dl;
-        private System.EventHandler<BatchImportTaskDeleteJSONCompletedEventArgs> dm;
-        private System.EventHandler<BatchImportTaskGetCompletedEventArgs> dn;
-        private System.EventHandler<BatchImportTaskGetJSONCompletedEventArgs> dp;
-        private System.EventHandler<BatchImportTaskGetListCompletedEventArgs> dq;
-        private System.EventHandler<BatchImportTaskGetListJSONCompletedEventArgs> dr;
-        private System.EventHandler<BatchImportTaskUpdateCompletedEventArgs> ds;
-        private System.EventHandler<BatchImportTaskUpdateJSONCompletedEventArgs> dt;
-        private System.EventHandler<BatchImportTaskRunCompletedEventArgs> du;
-        private System.EventHandler<BatchImportTaskRunJSONCompletedEventArgs> dv;
-        private System.EventHandler<DocumentMoveCompletedEventArgs> dw;
-        private System.EventHandler<DocumentMoveJSONCompletedEventArgs> dx;
-        private System.EventHandler<CaptureTemplateCreateCompletedEventArgs> dy;
-        private System.EventHandler<CaptureTemplateCreateJSONCompletedEventArgs> dz;
-        private System.EventHandler<CaptureTemplateUpdateCompletedEventArgs> ea;
-        private System.EventHandler<CaptureTemplateUpdateJSONCompletedEventArgs> eb;
-        private System.EventHandler<CaptureTemplateDeleteCompletedEventArgs> ec;
-        private System.EventHandler<CaptureTemplateDeleteJSONCompletedEventArgs> ed;
-        private System.EventHandler<CaptureTemplateGetListCompletedEventArgs> ee;
+        private System.EventHandler<BatchImportTaskCreateCompletedEventArgs> batchImportTaskCreateCompleted;
+        private System.EventHandler<BatchImportTaskCreateJSONCompletedEventArgs> batchImportTaskCreateJSONCompleted;
+        private System.EventHandler<BatchImportTaskDeleteCompletedEventArgs> batchImportTaskDeleteCompleted;
+        private System.EventHandler<BatchImportTaskDeleteJSONCompletedEventArgs> batchImportTaskDeleteJSONCompleted;
+        private System.EventHandler<BatchImportTaskGetCompletedEventArgs> batchImportTaskGetCompleted;
+        private System.EventHandler<BatchImportTaskGetJSONCompletedEventArgs> batchImportTaskGetJSONCompleted;
+        private System.EventHandler<BatchImportTaskGetListCompletedEventArgs> batchImportTaskGetListCompleted;
+        private System.EventHandler<BatchImportTaskGetListJSONCompletedEventArgs> batchImportTaskGetListJSONCompleted;
+        private System.EventHandler<BatchImportTaskUpdateCompletedEventArgs> batchImportTaskUpdateCompleted;
+        private System.EventHandler<BatchImportTaskUpdateJSONCompletedEventArgs> batchImportTaskUpdateJSONCompleted;
+        private System.EventHandler<BatchImportTaskRunCompletedEventArgs> batchImportTaskRunCompleted;
+        private System.EventHandler<BatchImportTaskRunJSONCompletedEventArgs> batchImportTaskRunJSONCompleted;
+        private System.EventHandler<DocumentMoveCompletedEventArgs> documentMoveCompleted;
+        private System.EventHandler<DocumentMoveJSONCompletedEventArgs> documentMoveJSONCompleted;
+        private System.EventHandler<CaptureTemplateCreateCompletedEventArgs> captureTemplateCreateCompleted;
+        private System.EventHandler<CaptureTemplateCreateJSONCompletedEventArgs> captureTemplateCreateJSONCompleted;
+        private System.EventHandler<CaptureTemplateUpdateCompletedEventArgs> captureTemplateUpdateCompleted;
+        private System.EventHandler<CaptureTemplateUpdateJSONCompletedEventArgs> captureTemplateUpdateJSONCompleted;
+        private System.EventHandler<CaptureTemplateDeleteCompletedEventArgs> captureTemplateDeleteCompleted;
+        private System.EventHandler<CaptureTemplateDeleteJSONCompletedEventArgs> captureTemplateDeleteJSONCompleted;
+        private System.EventHandler<CaptureTemplateGetListCompletedEventArgs> captureTemplateGetListCompleted;
         
         public event System.EventHandler<BatchImportTaskCreateCompletedEventArgs> BatchImportTaskCreateCompleted {
-            add { dj += value; }
-            remove { dj -= value; }
+            add { batchImportTaskCreateCompleted += value; }
+            remove { batchImportTaskCreateCompleted -= value; }
         }
         
         public event System.EventHandler<BatchImportTaskCreateJSONCompletedEventArgs> BatchImportTaskCreateJSONCompleted {
-            add { dk += value; }
-            remove { dk -= value; }
+            add { batchImportTaskCreateJSONCompleted += value; }
+            remove { batchImportTaskCreateJSONCompleted -= value; }
         }
         
         public event System.EventHandler<BatchImportTaskDeleteCompletedEventArgs> BatchImportTaskDeleteCompleted {
-            add { dl += value; }
-            remove { dl -= value; }
+            add { batchImportTaskDeleteCompleted += value; }
+            remove { batchImportTaskDeleteCompleted -= value; }
         }
         
         public event System.EventHandler<BatchImportTaskDeleteJSONCompletedEventArgs> BatchImportTaskDeleteJSONCompleted {
-            add { dm += value; }
-            remove { dm -= value; }
+            add { batchImportTaskDeleteJSONCompleted += value; }
+            remove { batchImportTaskDeleteJSONCompleted -= value; }
         }
         
         public event System.EventHandler<BatchImportTaskGetCompletedEventArgs> BatchImportTaskGetCompleted {
-            add { dn += value; }
-            remove { dn -= value; }
+            add { batchImportTaskGetCompleted += value; }
+            remove { batchImportTaskGetCompleted -= value; }
         }
         
         public event System.EventHandler<BatchImportTaskGetJSONCompletedEventArgs> BatchImportTaskGetJSONCompleted {
-            add { dp += value; }
-            remove { dp -= value; }
+            add { batchImportTaskGetJSONCompleted += value; }
+            remove { batchImportTaskGetJSONCompleted -= value; }
         }
         
         public event System.EventHandler<BatchImportTaskGetListCompletedEventArgs> BatchImportTaskGetListCompleted {
-            add { dq += value; }
-            remove { dq -= value; }
+            add { batchImportTaskGetListCompleted += value; }
+            remove { batchImportTaskGetListCompleted -= value; }
         }
         
         public event System.EventHandler<BatchImportTaskGetListJSONCompletedEventArgs> BatchImportTaskGetListJSONCompleted {
-            add { dr += value; }
-            remove { dr -= value; }
+            add { batchImportTaskGetListJSONCompleted += value; }
+            remove { batchImportTaskGetListJSONCompleted -= value; }
         }
         
         public event System.EventHandler<BatchImportTaskUpdateCompletedEventArgs> BatchImportTaskUpdateCompleted {
-            add { ds += value; }
-            remove { ds -= value; }
+            add { batchImportTaskUpdateCompleted += value; }
+            remove { batchImportTaskUpdateCompleted -= value; }
         }
         
         public event System.EventHandler<BatchImportTaskUpdateJSONCompletedEventArgs> BatchImportTaskUpdateJSONCompleted {
-            add { dt += value; }
-            remove { dt -= value; }
+            add { batchImportTaskUpdateJSONCompleted += value; }
+            remove { batchImportTaskUpdateJSONCompleted -= value; }
         }
         
         public event System.EventHandler<BatchImportTaskRunCompletedEventArgs> BatchImportTaskRunCompleted {
-            add { du += value; }
-            remove { du -= value; }
+            add { batchImportTaskRunCompleted += value; }
+            remove { batchImportTaskRunCompleted -= value; }
         }
         
         public event System.EventHandler<BatchImportTaskRunJSONCompletedEventArgs> BatchImportTaskRunJSONCompleted {
-            add { dv += value; }
-            remove { dv -= value; }
+            add { batchImportTaskRunJSONCompleted += value; }
+            remove { batchImportTaskRunJSONCompleted -= value; }
         }
         
         public event System.EventHandler<DocumentMoveCompletedEventArgs> DocumentMoveCompleted {
-            add { dw += value; }
-            remove { dw -= value; }
+            add { documentMoveCompleted += value; }
+            remove { documentMoveCompleted -= value; }
         }
         
         public event System.EventHandler<DocumentMoveJSONCompletedEventArgs> DocumentMoveJSONCompleted {
-            add { dx += value; }
-            remove { dx -= value; }
+            add { documentMoveJSONCompleted += value; }
+            remove { documentMoveJSONCompleted -= value; }
         }
         
         public event System.EventHandler<CaptureTemplateCreateCompletedEventArgs> CaptureTemplateCreateCompleted {
-            add { dy += value; }
-            remove { dy -= value; }
+            add { captureTemplateCreateCompleted += value; }
+            remove { captureTemplateCreateCompleted -= value; }
         }
         
         public event System.EventHandler<CaptureTemplateCreateJSONCompletedEventArgs> CaptureTemplateCreateJSONCompleted {
-            add { dz += value; }
-            remove { dz -= value; }
+            add { captureTemplateCreateJSONCompleted += value; }
+            remove { captureTemplateCreateJSONCompleted -= value; }
         }
         
         public event System.EventHandler<CaptureTemplateUpdateCompletedEventArgs> CaptureTemplateUpdateCompleted {
-            add { ea += value; }
-            remove { ea -= value; }
+            add { captureTemplateUpdateCompleted += value; }
+            remove { captureTemplateUpdateCompleted -= value; }
         }
         
         public event System.EventHandler<CaptureTemplateUpdateJSONCompletedEventArgs> CaptureTemplateUpdateJSONCompleted {
-            add { eb += value; }
-            remove { eb -= value; }
+            add { captureTemplateUpdateJSONCompleted += value; }
+            remove { captureTemplateUpdateJSONCompleted -= value; }
         }
         
         public event System.EventHandler<CaptureTemplateDeleteCompletedEventArgs> CaptureTemplateDeleteCompleted {
-            add { ec += value; }
-            remove { ec -= value; }
+            add { captureTemplateDeleteCompleted += value; }
+            remove { captureTemplateDeleteCompleted -= value; }
         }
         
         public event System.EventHandler<CaptureTemplateDeleteJSONCompletedEventArgs> CaptureTemplateDeleteJSONCompleted {
-            add { ed += value; }
-            remove { ed -= value; }
+            add { captureTemplateDeleteJSONCompleted += value; }
+            remove { captureTemplateDeleteJSONCompleted -= value; }
         }
         
         public event System.EventHandler<CaptureTemplateGetListCompletedEventArgs> CaptureTemplateGetListCompleted {
-            add { ee += value; }
-            remove { ee -= value; }
+            add { captureTemplateGetListCompleted += value; }
+            remove { captureTemplateGetListCompleted -= value; }
         }
     }
 }

@@ -39,9 +39,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnRenderPagesCompleted(object state) {
-            if ((this.lz != null)) {
+            if ((this.renderPagesCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.lz(this, new RenderPagesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.renderPagesCompleted(this, new RenderPagesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -85,9 +85,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnRenderPagesJSONCompleted(object state) {
-            if ((this.ma != null)) {
+            if ((this.renderPagesJSONCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ma(this, new RenderPagesJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.renderPagesJSONCompleted(this, new RenderPagesJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -131,9 +131,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnAdhocRenderPagesCompleted(object state) {
-            if ((this.mb != null)) {
+            if ((this.adhocRenderPagesCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.mb(this, new AdhocRenderPagesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.adhocRenderPagesCompleted(this, new AdhocRenderPagesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -177,9 +177,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnAdhocRenderPagesJSONCompleted(object state) {
-            if ((this.mc != null)) {
+            if ((this.adhocRenderPagesJSONCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.mc(this, new AdhocRenderPagesJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.adhocRenderPagesJSONCompleted(this, new AdhocRenderPagesJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -223,9 +223,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnSharepointRenderPagesCompleted(object state) {
-            if ((this.md != null)) {
+            if ((this.sharepointRenderPagesCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.md(this, new SharepointRenderPagesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.sharepointRenderPagesCompleted(this, new SharepointRenderPagesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -269,9 +269,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnSharepointRenderPagesJSONCompleted(object state) {
-            if ((this.me != null)) {
+            if ((this.sharepointRenderPagesJSONCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.me(this, new SharepointRenderPagesJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.sharepointRenderPagesJSONCompleted(this, new SharepointRenderPagesJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -315,9 +315,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnFBSPWebPartRenderPagesCompleted(object state) {
-            if ((this.mf != null)) {
+            if ((this.fBSPWebPartRenderPagesCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.mf(this, new FBSPWebPartRenderPagesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fBSPWebPartRenderPagesCompleted(this, new FBSPWebPartRenderPagesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -361,9 +361,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnFBSPWebPartRenderPagesJSONCompleted(object state) {
-            if ((this.mg != null)) {
+            if ((this.fBSPWebPartRenderPagesJSONCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.mg(this, new FBSPWebPartRenderPagesJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fBSPWebPartRenderPagesJSONCompleted(this, new FBSPWebPartRenderPagesJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -407,9 +407,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnDataGetCompleted(object state) {
-            if ((this.mh != null)) {
+            if ((this.dataGetCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.mh(this, new DataGetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dataGetCompleted(this, new DataGetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -453,9 +453,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         }
         
         private void OnDataGetJSONCompleted(object state) {
-            if ((this.mi != null)) {
+            if ((this.dataGetJSONCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.mi(this, new DataGetJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dataGetJSONCompleted(this, new DataGetJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -21,12 +21,12 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// </summary>
         private void OnRenderPagesAndDataGetCompleted(object state) {
             // With no subscriber attached, the result and any error are dropped without notice.
-            if ((this.mj != null)) {
+            if ((this.renderPagesAndDataGetCompleted != null)) {
                 // The state passed to this callback is always the InvokeAsyncCompletedEventArgs
                 // built by ClientBase, so this cast relies on the callback being used only with
                 // InvokeAsync.
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.mj(this, new RenderPagesAndDataGetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.renderPagesAndDataGetCompleted(this, new RenderPagesAndDataGetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -99,9 +99,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// not notified for this operation.
         /// </summary>
         private void OnRenderPagesAndDataGetJSONCompleted(object state) {
-            if ((this.mk != null)) {
+            if ((this.renderPagesAndDataGetJSONCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.mk(this, new RenderPagesAndDataGetJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.renderPagesAndDataGetJSONCompleted(this, new RenderPagesAndDataGetJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -164,9 +164,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// arrives. A handler added later does not see earlier results.
         /// </summary>
         private void OnUserPreferencesGetCompleted(object state) {
-            if ((this.ml != null)) {
+            if ((this.userPreferencesGetCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ml(this, new UserPreferencesGetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.userPreferencesGetCompleted(this, new UserPreferencesGetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -222,9 +222,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// fields as the non-JSON ones.
         /// </summary>
         private void OnUserPreferencesGetJSONCompleted(object state) {
-            if ((this.mm != null)) {
+            if ((this.userPreferencesGetJSONCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.mm(this, new UserPreferencesGetJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.userPreferencesGetJSONCompleted(this, new UserPreferencesGetJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -280,9 +280,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// result.
         /// </summary>
         private void OnUserPreferencesSetCompleted(object state) {
-            if ((this.mn != null)) {
+            if ((this.userPreferencesSetCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.mn(this, new UserPreferencesSetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.userPreferencesSetCompleted(this, new UserPreferencesSetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -338,9 +338,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// variant needs its own subscription.
         /// </summary>
         private void OnUserPreferencesSetJSONCompleted(object state) {
-            if ((this.mo != null)) {
+            if ((this.userPreferencesSetJSONCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.mo(this, new UserPreferencesSetJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.userPreferencesSetJSONCompleted(this, new UserPreferencesSetJSONCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -386,9 +386,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// report.
         /// </summary>
         private void OnOpenCompleted(object state) {
-            if ((this.mp != null)) {
+            if ((this.openCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.mp(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.openCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -434,9 +434,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
         /// CloseAsync's caller.
         /// </summary>
         private void OnCloseCompleted(object state) {
-            if ((this.mq != null)) {
+            if ((this.closeCompleted != null)) {
                 System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDocumentService>.InvokeAsyncCompletedEventArgs)(state));
-                this.mq(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.closeCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -4,26 +4,26 @@ using System.ServiceModel;
 namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
     public partial class DocumentServiceClient : ClientBase<IDocumentService>, IDocumentService {
         
-        private System.EventHandler<DocumentGetSharePointFolderListByTypeCompletedEventArgs> gs;
-        private System.EventHandler<DocumentGetSharePointFolderListByTypeJSONCompletedEventArgs> gt;
-        private System.EventHandler<DocumentGetFolderOrInboxListByTypeCompletedEventArgs> gu;
-        private System.EventHandler<DocumentGetFolderOrInboxListByTypeJSONCompletedEventArgs> gv;
-        private System.EventHandler<QueryGetTypesListCompletedEventArgs> gw;
-        private System.EventHandler<QueryGetTypesListJSONCompletedEventArgs> gx;
-        private System.EventHandler<QueryRunByTypeCompletedEventArgs> gy;
-        private System.EventHandler<QueryRunByTypeJSONCompletedEventArgs> gz;
-        private System.EventHandler<FederatedQueryRunByTypeCompletedEventArgs> ha;
-        private System.EventHandler<FederatedQueryRunByTypeJSONCompletedEventArgs> hb;
-        private System.EventHandler<FederatedQueryCreateCompletedEventArgs> hc;
-        private System.EventHandler<FederatedQueryCreateJSONCompletedEventArgs> hd;
-        private System.EventHandler<FederatedQueryUpdateCompletedEventArgs> he;
-        private System.EventHandler<FederatedQueryUpdateJSONCompletedEventArgs> hf;
-        private System.EventHandler<QueryRunAdHocByTypeCompletedEventArgs> hg;
-        private System.EventHandler<QueryRunAdHocByTypeJSONCompletedEventArgs> hh;
-        private System.EventHandler<FederatedQueryRunAdHocByTypeCompletedEventArgs> hi;
-        private System.EventHandler<FederatedQueryRunAdHocByTypeJSONCompletedEventArgs> hj;
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> hk;
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> hl;
+        private System.EventHandler<DocumentGetSharePointFolderListByTypeCompletedEventArgs> documentGetSharePointFolderListByTypeCompleted;
+        private System.EventHandler<DocumentGetSharePointFolderListByTypeJSONCompletedEventArgs> documentGetSharePointFolderListByTypeJSONCompleted;
+        private System.EventHandler<DocumentGetFolderOrInboxListByTypeCompletedEventArgs> documentGetFolderOrInboxListByTypeCompleted;
+        private System.EventHandler<DocumentGetFolderOrInboxListByTypeJSONCompletedEventArgs> documentGetFolderOrInboxListByTypeJSONCompleted;
+        private System.EventHandler<QueryGetTypesListCompletedEventArgs> queryGetTypesListCompleted;
+        private System.EventHandler<QueryGetTypesListJSONCompletedEventArgs> queryGetTypesListJSONCompleted;
+        private System.EventHandler<QueryRunByTypeCompletedEventArgs> queryRunByTypeCompleted;
+        private System.EventHandler<QueryRunByTypeJSONCompletedEventArgs> queryRunByTypeJSONCompleted;
+        private System.EventHandler<FederatedQueryRunByTypeCompletedEventArgs> federatedQueryRunByTypeCompleted;
+        private System.EventHandler<FederatedQueryRunByTypeJSONCompletedEventArgs> federatedQueryRunByTypeJSONCompleted;
+        private System.EventHandler<FederatedQueryCreateCompletedEventArgs> federatedQueryCreateCompleted;
+        private System.EventHandler<FederatedQueryCreateJSONCompletedEventArgs> federatedQueryCreateJSONCompleted;
+        private System.EventHandler<FederatedQueryUpdateCompletedEventArgs> federatedQueryUpdateCompleted;
+        private System.EventHandler<FederatedQueryUpdateJSONCompletedEventArgs> federatedQueryUpdateJSONCompleted;
+        private System.EventHandler<QueryRunAdHocByTypeCompletedEventArgs> queryRunAdHocByTypeCompleted;
+        private System.EventHandler<QueryRunAdHocByTypeJSONCompletedEventArgs> queryRunAdHocByTypeJSONCompleted;
+        private System.EventHandler<FederatedQueryRunAdHocByTypeCompletedEventArgs> federatedQueryRunAdHocByTypeCompleted;
+        private System.EventHandler<FederatedQueryRunAdHocByTypeJSONCompletedEventArgs> federatedQueryRunAdHocByTypeJSONCompleted;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> queryFTReindexCompleted;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> queryFTReindexJSONCompleted;
         
             /// <summary>
             /// Each add and remove accessor in this class uses a lock-free compare-and-swap loop
@@ -43,15 +43,15 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
                     // The stored value is read once before the loop. Every later pass takes its
                     // snapshot from the CompareExchange result and does not read the stored value
                     // directly again.
-                    EventHandler<DocumentGetSharePointFolderListByTypeCompletedEventArgs> inlineEventHandler = this.gs;
-                    EventHandler<DocumentGetSharePointFolderListByTypeCompletedEventArgs> eventHandler2;
+                    EventHandler<DocumentGetSharePointFolderListByTypeCompletedEventArgs> current = this.documentGetSharePointFolderListByTypeCompleted;
+                    EventHandler<DocumentGetSharePointFolderListByTypeCompletedEventArgs> previous;
                     do {
-                        eventHandler2 = inlineEventHandler;
+                        previous = current;
                         // Combining with a null snapshot returns just the new handler. Combining a
                         // null value returns the snapshot unchanged, so adding null is a no-op
                         // that still performs one successful swap. Adding the same handler twice
                         // puts it in the list twice, and it runs twice per completion.
-                        EventHandler<DocumentGetSharePointFolderListByTypeCompletedEventArgs> eventHandler3 = ((EventHandler<DocumentGetSharePointFolderListByTypeCompletedEventArgs>)(System.Delegate.Combine(eventHandler2, value)));
+                        EventHandler<DocumentGetSharePointFolderListByTypeCompletedEventArgs> combined = ((EventHandler<DocumentGetSharePointFolderListByTypeCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
                         // CompareExchange returns the value that was stored before the call. If
                         // that equals the snapshot taken at the top of this pass, the swap took
                         // effect and the loop ends. Otherwise the returned value becomes the next
@@ -59,9 +59,9 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
                         // reads a list [h1] while thread B adds h2 first, A's swap fails and
                         // returns [h1, h2]. A then combines onto [h1, h2] and ends with [h1, h2,
                         // h3], not [h1, h3].
-                        inlineEventHandler = System.Threading.Interlocked.CompareExchange(ref this.gs, eventHandler3, eventHandler2);
+                        current = System.Threading.Interlocked.CompareExchange(ref this.documentGetSharePointFolderListByTypeCompleted, combined, previous);
                     }
-                    while ((inlineEventHandler != eventHandler2));
+                    while ((current != previous));
                 }
                 // Unsubscribing does not cancel a call that is already in flight. It only affects
                 // which handlers see completions raised after the swap succeeds.
@@ -69,22 +69,22 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
                 {
                     // Removal follows the same retry rule as add, so a removal that races with an
                     // add on another thread is never lost.
-                    EventHandler<DocumentGetSharePointFolderListByTypeCompletedEventArgs> inlineEventHandler1 = this.gs;
-                    EventHandler<DocumentGetSharePointFolderListByTypeCompletedEventArgs> eventHandler4;
+                    EventHandler<DocumentGetSharePointFolderListByTypeCompletedEventArgs> current = this.documentGetSharePointFolderListByTypeCompleted;
+                    EventHandler<DocumentGetSharePointFolderListByTypeCompletedEventArgs> previous;
                     do {
-                        eventHandler4 = inlineEventHandler1;
+                        previous = current;
                         // Delegate.Remove takes out only the last occurrence of the handler. If
                         // the handler was added twice, one removal leaves one copy subscribed.
                         // Removing a handler that is not in the list returns the list unchanged,
                         // so the swap succeeds and nothing happens. Removing the only handler
                         // gives null, which means no subscribers.
-                        EventHandler<DocumentGetSharePointFolderListByTypeCompletedEventArgs> eventHandler5 = ((EventHandler<DocumentGetSharePointFolderListByTypeCompletedEventArgs>)(System.Delegate.Remove(eventHandler4, value)));
+                        EventHandler<DocumentGetSharePointFolderListByTypeCompletedEventArgs> remaining = ((EventHandler<DocumentGetSharePointFolderListByTypeCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
                         // A failed swap here means another thread changed the list after the
                         // snapshot was taken. The removal is then redone against the newer list so
                         // that handlers it added stay in place.
-                        inlineEventHandler1 = System.Threading.Interlocked.CompareExchange(ref this.gs, eventHandler5, eventHandler4);
+                        current = System.Threading.Interlocked.CompareExchange(ref this.documentGetSharePointFolderListByTypeCompleted, remaining, previous);
                     }
-                    while ((inlineEventHandler1 != eventHandler4));
+                    while ((current != previous));
                 }
             }
             
@@ -99,27 +99,27 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
                 // class.
                 add
                 {
-                    EventHandler<DocumentGetSharePointFolderListByTypeJSONCompletedEventArgs> inlineEventHandler2 = this.gt;
-                    EventHandler<DocumentGetSharePointFolderListByTypeJSONCompletedEventArgs> eventHandler6;
+                    EventHandler<DocumentGetSharePointFolderListByTypeJSONCompletedEventArgs> current = this.documentGetSharePointFolderListByTypeJSONCompleted;
+                    EventHandler<DocumentGetSharePointFolderListByTypeJSONCompletedEventArgs> previous;
                     do {
-                        eventHandler6 = inlineEventHandler2;
-                        EventHandler<DocumentGetSharePointFolderListByTypeJSONCompletedEventArgs> eventHandler7 = ((EventHandler<DocumentGetSharePointFolderListByTypeJSONCompletedEventArgs>)(System.Delegate.Combine(eventHandler6, value)));
-                        inlineEventHandler2 = System.Threading.Interlocked.CompareExchange(ref this.gt, eventHandler7, eventHandler6);
+                        previous = current;
+                        EventHandler<DocumentGetSharePointFolderListByTypeJSONCompletedEventArgs> combined = ((EventHandler<DocumentGetSharePointFolderListByTypeJSONCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.documentGetSharePointFolderListByTypeJSONCompleted, combined, previous);
                     }
-                    while ((inlineEventHandler2 != eventHandler6));
+                    while ((current != previous));
                 }
                 // Removing a handler uses the same compare-and-swap retry. A duplicate
                 // subscription is removed one copy at a time.
                 remove
                 {
-                    EventHandler<DocumentGetSharePointFolderListByTypeJSONCompletedEventArgs> inlineEventHandler3 = this.gt;
-                    EventHandler<DocumentGetSharePointFolderListByTypeJSONCompletedEventArgs> eventHandler8;
+                    EventHandler<DocumentGetSharePointFolderListByTypeJSONCompletedEventArgs> current = this.documentGetSharePointFolderListByTypeJSONCompleted;
+                    EventHandler<DocumentGetSharePointFolderListByTypeJSONCompletedEventArgs> previous;
                     do {
-                        eventHandler8 = inlineEventHandler3;
-                        EventHandler<DocumentGetSharePointFolderListByTypeJSONCompletedEventArgs> eventHandler9 = ((EventHandler<DocumentGetSharePointFolderListByTypeJSONCompletedEventArgs>)(System.Delegate.Remove(eventHandler8, value)));
-                        inlineEventHandler3 = System.Threading.Interlocked.CompareExchange(ref this.gt, eventHandler9, eventHandler8);
+                        previous = current;
+                        EventHandler<DocumentGetSharePointFolderListByTypeJSONCompletedEventArgs> remaining = ((EventHandler<DocumentGetSharePointFolderListByTypeJSONCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.documentGetSharePointFolderListByTypeJSONCompleted, remaining, previous);
                     }
-                    while ((inlineEventHandler3 != eventHandler8));
+                    while ((current != previous));
                 }
             }
             
@@ -134,26 +134,26 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
                 // change made at the same moment on another thread.
                 add
                 {
-                    EventHandler<DocumentGetFolderOrInboxListByTypeCompletedEventArgs> inlineEventHandler4 = this.gu;
-                    EventHandler<DocumentGetFolderOrInboxListByTypeCompletedEventArgs> eventHandler10;
+                    EventHandler<DocumentGetFolderOrInboxListByTypeCompletedEventArgs> current = this.documentGetFolderOrInboxListByTypeCompleted;
+                    EventHandler<DocumentGetFolderOrInboxListByTypeCompletedEventArgs> previous;
                     do {
-                        eventHandler10 = inlineEventHandler4;
-                        EventHandler<DocumentGetFolderOrInboxListByTypeCompletedEventArgs> eventHandler11 = ((EventHandler<DocumentGetFolderOrInboxListByTypeCompletedEventArgs>)(System.Delegate.Combine(eventHandler10, value)));
-                        inlineEventHandler4 = System.Threading.Interlocked.CompareExchange(ref this.gu, eventHandler11, eventHandler10);
+                        previous = current;
+                        EventHandler<DocumentGetFolderOrInboxListByTypeCompletedEventArgs> combined = ((EventHandler<DocumentGetFolderOrInboxListByTypeCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.documentGetFolderOrInboxListByTypeCompleted, combined, previous);
                     }
-                    while ((inlineEventHandler4 != eventHandler10));
+                    while ((current != previous));
                 }
                 // Removing a handler that was never added leaves the list as it was.
                 remove
                 {
-                    EventHandler<DocumentGetFolderOrInboxListByTypeCompletedEventArgs> inlineEventHandler5 = this.gu;
-                    EventHandler<DocumentGetFolderOrInboxListByTypeCompletedEventArgs> eventHandler12;
+                    EventHandler<DocumentGetFolderOrInboxListByTypeCompletedEventArgs> current = this.documentGetFolderOrInboxListByTypeCompleted;
+                    EventHandler<DocumentGetFolderOrInboxListByTypeCompletedEventArgs> previous;
                     do {
-                        eventHandler12 = inlineEventHandler5;
-                        EventHandler<DocumentGetFolderOrInboxListByTypeCompletedEventArgs> eventHandler13 = ((EventHandler<DocumentGetFolderOrInboxListByTypeCompletedEventArgs>)(System.Delegate.Remove(eventHandler12, value)));
-                        inlineEventHandler5 = System.Threading.Interlocked.CompareExchange(ref this.gu, eventHandler13, eventHandler12);
+                        previous = current;
+                        EventHandler<DocumentGetFolderOrInboxListByTypeCompletedEventArgs> remaining = ((EventHandler<DocumentGetFolderOrInboxListByTypeCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.documentGetFolderOrInboxListByTypeCompleted, remaining, previous);
                     }
-                    while ((inlineEventHandler5 != eventHandler12));
+                    while ((current != previous));
                 }
             }
             
@@ -167,27 +167,27 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
                 // effect.
                 add
                 {
-                    EventHandler<DocumentGetFolderOrInboxListByTypeJSONCompletedEventArgs> inlineEventHandler6 = this.gv;
-                    EventHandler<DocumentGetFolderOrInboxListByTypeJSONCompletedEventArgs> eventHandler14;
+                    EventHandler<DocumentGetFolderOrInboxListByTypeJSONCompletedEventArgs> current = this.documentGetFolderOrInboxListByTypeJSONCompleted;
+                    EventHandler<DocumentGetFolderOrInboxListByTypeJSONCompletedEventArgs> previous;
                     do {
-                        eventHandler14 = inlineEventHandler6;
-                        EventHandler<DocumentGetFolderOrInboxListByTypeJSONCompletedEventArgs> eventHandler15 = ((EventHandler<DocumentGetFolderOrInboxListByTypeJSONCompletedEventArgs>)(System.Delegate.Combine(eventHandler14, value)));
-                        inlineEventHandler6 = System.Threading.Interlocked.CompareExchange(ref this.gv, eventHandler15, eventHandler14);
+                        previous = current;
+                        EventHandler<DocumentGetFolderOrInboxListByTypeJSONCompletedEventArgs> combined = ((EventHandler<DocumentGetFolderOrInboxListByTypeJSONCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.documentGetFolderOrInboxListByTypeJSONCompleted, combined, previous);
                     }
-                    while ((inlineEventHandler6 != eventHandler14));
+                    while ((current != previous));
                 }
                 // Removing a handler uses the same compare-and-swap retry. Removing the last
                 // handler leaves no subscribers.
                 remove
                 {
-                    EventHandler<DocumentGetFolderOrInboxListByTypeJSONCompletedEventArgs> inlineEventHandler7 = this.gv;
-                    EventHandler<DocumentGetFolderOrInboxListByTypeJSONCompletedEventArgs> eventHandler16;
+                    EventHandler<DocumentGetFolderOrInboxListByTypeJSONCompletedEventArgs> current = this.documentGetFolderOrInboxListByTypeJSONCompleted;
+                    EventHandler<DocumentGetFolderOrInboxListByTypeJSONCompletedEventArgs> previous;
                     do {
-                        eventHandler16 = inlineEventHandler7;
-                        EventHandler<DocumentGetFolderOrInboxListByTypeJSONCompletedEventArgs> eventHandler17 = ((EventHandler<DocumentGetFolderOrInboxListByTypeJSONCompletedEventArgs>)(System.Delegate.Remove(eventHandler16, value)));
-                        inlineEventHandler7 = System.Threading.Interlocked.CompareExchange(ref this.gv, eventHandler17, eventHandler16);
+                        previous = current;
+                        EventHandler<DocumentGetFolderOrInboxListByTypeJSONCompletedEventArgs> remaining = ((EventHandler<DocumentGetFolderOrInboxListByTypeJSONCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.documentGetFolderOrInboxListByTypeJSONCompleted, remaining, previous);
                     }
-                    while ((inlineEventHandler7 != eventHandler16));
+                    while ((current != previous));
                 }
             }
             
@@ -200,26 +200,26 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
                 // read.
                 add
                 {
-                    EventHandler<QueryGetTypesListCompletedEventArgs> inlineEventHandler8 = this.gw;
-                    EventHandler<QueryGetTypesListCompletedEventArgs> eventHandler18;
+                    EventHandler<QueryGetTypesListCompletedEventArgs> current = this.queryGetTypesListCompleted;
+                    EventHandler<QueryGetTypesListCompletedEventArgs> previous;
                     do {
-                        eventHandler18 = inlineEventHandler8;
-                        EventHandler<QueryGetTypesListCompletedEventArgs> eventHandler19 = ((EventHandler<QueryGetTypesListCompletedEventArgs>)(System.Delegate.Combine(eventHandler18, value)));
-                        inlineEventHandler8 = System.Threading.Interlocked.CompareExchange(ref this.gw, eventHandler19, eventHandler18);
+                        previous = current;
+                        EventHandler<QueryGetTypesListCompletedEventArgs> combined = ((EventHandler<QueryGetTypesListCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.queryGetTypesListCompleted, combined, previous);
                     }
-                    while ((inlineEventHandler8 != eventHandler18));
+                    while ((current != previous));
                 }
                 // Removing a handler takes out only the last matching occurrence.
                 remove
                 {
-                    EventHandler<QueryGetTypesListCompletedEventArgs> inlineEventHandler9 = this.gw;
-                    EventHandler<QueryGetTypesListCompletedEventArgs> eventHandler20;
+                    EventHandler<QueryGetTypesListCompletedEventArgs> current = this.queryGetTypesListCompleted;
+                    EventHandler<QueryGetTypesListCompletedEventArgs> previous;
                     do {
-                        eventHandler20 = inlineEventHandler9;
-                        EventHandler<QueryGetTypesListCompletedEventArgs> eventHandler21 = ((EventHandler<QueryGetTypesListCompletedEventArgs>)(System.Delegate.Remove(eventHandler20, value)));
-                        inlineEventHandler9 = System.Threading.Interlocked.CompareExchange(ref this.gw, eventHandler21, eventHandler20);
+                        previous = current;
+                        EventHandler<QueryGetTypesListCompletedEventArgs> remaining = ((EventHandler<QueryGetTypesListCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.queryGetTypesListCompleted, remaining, previous);
                     }
-                    while ((inlineEventHandler9 != eventHandler20));
+                    while ((current != previous));
                 }
             }
             
@@ -232,26 +232,26 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
                 // Adding a handler uses the same compare-and-swap retry as the other events.
                 add
                 {
-                    EventHandler<QueryGetTypesListJSONCompletedEventArgs> inlineEventHandler10 = this.gx;
-                    EventHandler<QueryGetTypesListJSONCompletedEventArgs> eventHandler22;
+                    EventHandler<QueryGetTypesListJSONCompletedEventArgs> current = this.queryGetTypesListJSONCompleted;
+                    EventHandler<QueryGetTypesListJSONCompletedEventArgs> previous;
                     do {
-                        eventHandler22 = inlineEventHandler10;
-                        EventHandler<QueryGetTypesListJSONCompletedEventArgs> eventHandler23 = ((EventHandler<QueryGetTypesListJSONCompletedEventArgs>)(System.Delegate.Combine(eventHandler22, value)));
-                        inlineEventHandler10 = System.Threading.Interlocked.CompareExchange(ref this.gx, eventHandler23, eventHandler22);
+                        previous = current;
+                        EventHandler<QueryGetTypesListJSONCompletedEventArgs> combined = ((EventHandler<QueryGetTypesListJSONCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.queryGetTypesListJSONCompleted, combined, previous);
                     }
-                    while ((inlineEventHandler10 != eventHandler22));
+                    while ((current != previous));
                 }
                 // Removing a handler uses the same compare-and-swap retry as the other events.
                 remove
                 {
-                    EventHandler<QueryGetTypesListJSONCompletedEventArgs> inlineEventHandler11 = this.gx;
-                    EventHandler<QueryGetTypesListJSONCompletedEventArgs> eventHandler24;
+                    EventHandler<QueryGetTypesListJSONCompletedEventArgs> current = this.queryGetTypesListJSONCompleted;
+                    EventHandler<QueryGetTypesListJSONCompletedEventArgs> previous;
                     do {
-                        eventHandler24 = inlineEventHandler11;
-                        EventHandler<QueryGetTypesListJSONCompletedEventArgs> eventHandler25 = ((EventHandler<QueryGetTypesListJSONCompletedEventArgs>)(System.Delegate.Remove(eventHandler24, value)));
-                        inlineEventHandler11 = System.Threading.Interlocked.CompareExchange(ref this.gx, eventHandler25, eventHandler24);
+                        previous = current;
+                        EventHandler<QueryGetTypesListJSONCompletedEventArgs> remaining = ((EventHandler<QueryGetTypesListJSONCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.queryGetTypesListJSONCompleted, remaining, previous);
                     }
-                    while ((inlineEventHandler11 != eventHandler24));
+                    while ((current != previous));
                 }
             }
             
@@ -265,26 +265,26 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
                 // read and the swap.
                 add
                 {
-                    EventHandler<QueryRunByTypeCompletedEventArgs> inlineEventHandler12 = this.gy;
-                    EventHandler<QueryRunByTypeCompletedEventArgs> eventHandler26;
+                    EventHandler<QueryRunByTypeCompletedEventArgs> current = this.queryRunByTypeCompleted;
+                    EventHandler<QueryRunByTypeCompletedEventArgs> previous;
                     do {
-                        eventHandler26 = inlineEventHandler12;
-                        EventHandler<QueryRunByTypeCompletedEventArgs> eventHandler27 = ((EventHandler<QueryRunByTypeCompletedEventArgs>)(System.Delegate.Combine(eventHandler26, value)));
-                        inlineEventHandler12 = System.Threading.Interlocked.CompareExchange(ref this.gy, eventHandler27, eventHandler26);
+                        previous = current;
+                        EventHandler<QueryRunByTypeCompletedEventArgs> combined = ((EventHandler<QueryRunByTypeCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.queryRunByTypeCompleted, combined, previous);
                     }
-                    while ((inlineEventHandler12 != eventHandler26));
+                    while ((current != previous));
                 }
                 // Removing a handler does not affect a completion that is already being raised.
                 remove
                 {
-                    EventHandler<QueryRunByTypeCompletedEventArgs> inlineEventHandler13 = this.gy;
-                    EventHandler<QueryRunByTypeCompletedEventArgs> eventHandler28;
+                    EventHandler<QueryRunByTypeCompletedEventArgs> current = this.queryRunByTypeCompleted;
+                    EventHandler<QueryRunByTypeCompletedEventArgs> previous;
                     do {
-                        eventHandler28 = inlineEventHandler13;
-                        EventHandler<QueryRunByTypeCompletedEventArgs> eventHandler29 = ((EventHandler<QueryRunByTypeCompletedEventArgs>)(System.Delegate.Remove(eventHandler28, value)));
-                        inlineEventHandler13 = System.Threading.Interlocked.CompareExchange(ref this.gy, eventHandler29, eventHandler28);
+                        previous = current;
+                        EventHandler<QueryRunByTypeCompletedEventArgs> remaining = ((EventHandler<QueryRunByTypeCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.queryRunByTypeCompleted, remaining, previous);
                     }
-                    while ((inlineEventHandler13 != eventHandler28));
+                    while ((current != previous));
                 }
             }
             
@@ -296,26 +296,26 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
                 // Adding a handler uses the same compare-and-swap retry.
                 add
                 {
-                    EventHandler<QueryRunByTypeJSONCompletedEventArgs> inlineEventHandler14 = this.gz;
-                    EventHandler<QueryRunByTypeJSONCompletedEventArgs> eventHandler30;
+                    EventHandler<QueryRunByTypeJSONCompletedEventArgs> current = this.queryRunByTypeJSONCompleted;
+                    EventHandler<QueryRunByTypeJSONCompletedEventArgs> previous;
                     do {
-                        eventHandler30 = inlineEventHandler14;
-                        EventHandler<QueryRunByTypeJSONCompletedEventArgs> eventHandler31 = ((EventHandler<QueryRunByTypeJSONCompletedEventArgs>)(System.Delegate.Combine(eventHandler30, value)));
-                        inlineEventHandler14 = System.Threading.Interlocked.CompareExchange(ref this.gz, eventHandler31, eventHandler30);
+                        previous = current;
+                        EventHandler<QueryRunByTypeJSONCompletedEventArgs> combined = ((EventHandler<QueryRunByTypeJSONCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.queryRunByTypeJSONCompleted, combined, previous);
                     }
-                    while ((inlineEventHandler14 != eventHandler30));
+                    while ((current != previous));
                 }
                 // Removing a handler uses the same compare-and-swap retry.
                 remove
                 {
-                    EventHandler<QueryRunByTypeJSONCompletedEventArgs> inlineEventHandler15 = this.gz;
-                    EventHandler<QueryRunByTypeJSONCompletedEventArgs> eventHandler32;
+                    EventHandler<QueryRunByTypeJSONCompletedEventArgs> current = this.queryRunByTypeJSONCompleted;
+                    EventHandler<QueryRunByTypeJSONCompletedEventArgs> previous;
                     do {
-                        eventHandler32 = inlineEventHandler15;
-                        EventHandler<QueryRunByTypeJSONCompletedEventArgs> eventHandler33 = ((EventHandler<QueryRunByTypeJSONCompletedEventArgs>)(System.Delegate.Remove(eventHandler32, value)));
-                        inlineEventHandler15 = System.Threading.Interlocked.CompareExchange(ref this.gz, eventHandler33, eventHandler32);
+                        previous = current;
+                        EventHandler<QueryRunByTypeJSONCompletedEventArgs> remaining = ((EventHandler<QueryRunByTypeJSONCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.queryRunByTypeJSONCompleted, remaining, previous);
                     }
-                    while ((inlineEventHandler15 != eventHandler32));
+                    while ((current != previous));
                 }
             }
             
@@ -328,27 +328,27 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
                 // Adding a handler retries on a concurrent change, so both subscriptions survive.
                 add
                 {
-                    EventHandler<FederatedQueryRunByTypeCompletedEventArgs> inlineEventHandler16 = this.ha;
-                    EventHandler<FederatedQueryRunByTypeCompletedEventArgs> eventHandler34;
+                    EventHandler<FederatedQueryRunByTypeCompletedEventArgs> current = this.federatedQueryRunByTypeCompleted;
+                    EventHandler<FederatedQueryRunByTypeCompletedEventArgs> previous;
                     do {
-                        eventHandler34 = inlineEventHandler16;
-                        EventHandler<FederatedQueryRunByTypeCompletedEventArgs> eventHandler35 = ((EventHandler<FederatedQueryRunByTypeCompletedEventArgs>)(System.Delegate.Combine(eventHandler34, value)));
-                        inlineEventHandler16 = System.Threading.Interlocked.CompareExchange(ref this.ha, eventHandler35, eventHandler34);
+                        previous = current;
+                        EventHandler<FederatedQueryRunByTypeCompletedEventArgs> combined = ((EventHandler<FederatedQueryRunByTypeCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.federatedQueryRunByTypeCompleted, combined, previous);
                     }
-                    while ((inlineEventHandler16 != eventHandler34));
+                    while ((current != previous));
                 }
                 // Removing a handler uses the same compare-and-swap retry. Removing a handler that
                 // is absent does nothing.
                 remove
                 {
-                    EventHandler<FederatedQueryRunByTypeCompletedEventArgs> inlineEventHandler17 = this.ha;
-                    EventHandler<FederatedQueryRunByTypeCompletedEventArgs> eventHandler36;
+                    EventHandler<FederatedQueryRunByTypeCompletedEventArgs> current = this.federatedQueryRunByTypeCompleted;
+                    EventHandler<FederatedQueryRunByTypeCompletedEventArgs> previous;
                     do {
-                        eventHandler36 = inlineEventHandler17;
-                        EventHandler<FederatedQueryRunByTypeCompletedEventArgs> eventHandler37 = ((EventHandler<FederatedQueryRunByTypeCompletedEventArgs>)(System.Delegate.Remove(eventHandler36, value)));
-                        inlineEventHandler17 = System.Threading.Interlocked.CompareExchange(ref this.ha, eventHandler37, eventHandler36);
+                        previous = current;
+                        EventHandler<FederatedQueryRunByTypeCompletedEventArgs> remaining = ((EventHandler<FederatedQueryRunByTypeCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.federatedQueryRunByTypeCompleted, remaining, previous);
                     }
-                    while ((inlineEventHandler17 != eventHandler36));
+                    while ((current != previous));
                 }
             }
             
@@ -360,26 +360,26 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
                 // Adding a handler uses the same compare-and-swap retry.
                 add
                 {
-                    EventHandler<FederatedQueryRunByTypeJSONCompletedEventArgs> inlineEventHandler18 = this.hb;
-                    EventHandler<FederatedQueryRunByTypeJSONCompletedEventArgs> eventHandler38;
+                    EventHandler<FederatedQueryRunByTypeJSONCompletedEventArgs> current = this.federatedQueryRunByTypeJSONCompleted;
+                    EventHandler<FederatedQueryRunByTypeJSONCompletedEventArgs> previous;
                     do {
-                        eventHandler38 = inlineEventHandler18;
-                        EventHandler<FederatedQueryRunByTypeJSONCompletedEventArgs> eventHandler39 = ((EventHandler<FederatedQueryRunByTypeJSONCompletedEventArgs>)(System.Delegate.Combine(eventHandler38, value)));
-                        inlineEventHandler18 = System.Threading.Interlocked.CompareExchange(ref this.hb, eventHandler39, eventHandler38);
+                        previous = current;
+                        EventHandler<FederatedQueryRunByTypeJSONCompletedEventArgs> combined = ((EventHandler<FederatedQueryRunByTypeJSONCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.federatedQueryRunByTypeJSONCompleted, combined, previous);
                     }
-                    while ((inlineEventHandler18 != eventHandler38));
+                    while ((current != previous));
                 }
                 // Removing a handler uses the same compare-and-swap retry.
                 remove
                 {
-                    EventHandler<FederatedQueryRunByTypeJSONCompletedEventArgs> inlineEventHandler19 = this.hb;
-                    EventHandler<FederatedQueryRunByTypeJSONCompletedEventArgs> eventHandler40;
+                    EventHandler<FederatedQueryRunByTypeJSONCompletedEventArgs> current = this.federatedQueryRunByTypeJSONCompleted;
+                    EventHandler<FederatedQueryRunByTypeJSONCompletedEventArgs> previous;
                     do {
-                        eventHandler40 = inlineEventHandler19;
-                        EventHandler<FederatedQueryRunByTypeJSONCompletedEventArgs> eventHandler41 = ((EventHandler<FederatedQueryRunByTypeJSONCompletedEventArgs>)(System.Delegate.Remove(eventHandler40, value)));
-                        inlineEventHandler19 = System.Threading.Interlocked.CompareExchange(ref this.hb, eventHandler41, eventHandler40);
+                        previous = current;
+                        EventHandler<FederatedQueryRunByTypeJSONCompletedEventArgs> remaining = ((EventHandler<FederatedQueryRunByTypeJSONCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.federatedQueryRunByTypeJSONCompleted, remaining, previous);
                     }
-                    while ((inlineEventHandler19 != eventHandler40));
+                    while ((current != previous));
                 }
             }
             
@@ -392,27 +392,27 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
                 // a race with another thread.
                 add
                 {
-                    EventHandler<FederatedQueryCreateCompletedEventArgs> inlineEventHandler20 = this.hc;
-                    EventHandler<FederatedQueryCreateCompletedEventArgs> eventHandler42;
+                    EventHandler<FederatedQueryCreateCompletedEventArgs> current = this.federatedQueryCreateCompleted;
+                    EventHandler<FederatedQueryCreateCompletedEventArgs> previous;
                     do {
-                        eventHandler42 = inlineEventHandler20;
-                        EventHandler<FederatedQueryCreateCompletedEventArgs> eventHandler43 = ((EventHandler<FederatedQueryCreateCompletedEventArgs>)(System.Delegate.Combine(eventHandler42, value)));
-                        inlineEventHandler20 = System.Threading.Interlocked.CompareExchange(ref this.hc, eventHandler43, eventHandler42);
+                        previous = current;
+                        EventHandler<FederatedQueryCreateCompletedEventArgs> combined = ((EventHandler<FederatedQueryCreateCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.federatedQueryCreateCompleted, combined, previous);
                     }
-                    while ((inlineEventHandler20 != eventHandler42));
+                    while ((current != previous));
                 }
                 // Removing a handler uses the same compare-and-swap retry. A duplicate
                 // subscription needs one removal per copy.
                 remove
                 {
-                    EventHandler<FederatedQueryCreateCompletedEventArgs> inlineEventHandler21 = this.hc;
-                    EventHandler<FederatedQueryCreateCompletedEventArgs> eventHandler44;
+                    EventHandler<FederatedQueryCreateCompletedEventArgs> current = this.federatedQueryCreateCompleted;
+                    EventHandler<FederatedQueryCreateCompletedEventArgs> previous;
                     do {
-                        eventHandler44 = inlineEventHandler21;
-                        EventHandler<FederatedQueryCreateCompletedEventArgs> eventHandler45 = ((EventHandler<FederatedQueryCreateCompletedEventArgs>)(System.Delegate.Remove(eventHandler44, value)));
-                        inlineEventHandler21 = System.Threading.Interlocked.CompareExchange(ref this.hc, eventHandler45, eventHandler44);
+                        previous = current;
+                        EventHandler<FederatedQueryCreateCompletedEventArgs> remaining = ((EventHandler<FederatedQueryCreateCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.federatedQueryCreateCompleted, remaining, previous);
                     }
-                    while ((inlineEventHandler21 != eventHandler44));
+                    while ((current != previous));
                 }
             }
             
@@ -424,26 +424,26 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
                 // Adding a handler uses the same compare-and-swap retry.
                 add
                 {
-                    EventHandler<FederatedQueryCreateJSONCompletedEventArgs> inlineEventHandler22 = this.hd;
-                    EventHandler<FederatedQueryCreateJSONCompletedEventArgs> eventHandler46;
+                    EventHandler<FederatedQueryCreateJSONCompletedEventArgs> current = this.federatedQueryCreateJSONCompleted;
+                    EventHandler<FederatedQueryCreateJSONCompletedEventArgs> previous;
                     do {
-                        eventHandler46 = inlineEventHandler22;
-                        EventHandler<FederatedQueryCreateJSONCompletedEventArgs> eventHandler47 = ((EventHandler<FederatedQueryCreateJSONCompletedEventArgs>)(System.Delegate.Combine(eventHandler46, value)));
-                        inlineEventHandler22 = System.Threading.Interlocked.CompareExchange(ref this.hd, eventHandler47, eventHandler46);
+                        previous = current;
+                        EventHandler<FederatedQueryCreateJSONCompletedEventArgs> combined = ((EventHandler<FederatedQueryCreateJSONCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.federatedQueryCreateJSONCompleted, combined, previous);
                     }
-                    while ((inlineEventHandler22 != eventHandler46));
+                    while ((current != previous));
                 }
                 // Removing a handler uses the same compare-and-swap retry.
                 remove
                 {
-                    EventHandler<FederatedQueryCreateJSONCompletedEventArgs> inlineEventHandler23 = this.hd;
-                    EventHandler<FederatedQueryCreateJSONCompletedEventArgs> eventHandler48;
+                    EventHandler<FederatedQueryCreateJSONCompletedEventArgs> current = this.federatedQueryCreateJSONCompleted;
+                    EventHandler<FederatedQueryCreateJSONCompletedEventArgs> previous;
                     do {
-                        eventHandler48 = inlineEventHandler23;
-                        EventHandler<FederatedQueryCreateJSONCompletedEventArgs> eventHandler49 = ((EventHandler<FederatedQueryCreateJSONCompletedEventArgs>)(System.Delegate.Remove(eventHandler48, value)));
-                        inlineEventHandler23 = System.Threading.Interlocked.CompareExchange(ref this.hd, eventHandler49, eventHandler48);
+                        previous = current;
+                        EventHandler<FederatedQueryCreateJSONCompletedEventArgs> remaining = ((EventHandler<FederatedQueryCreateJSONCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.federatedQueryCreateJSONCompleted, remaining, previous);
                     }
-                    while ((inlineEventHandler23 != eventHandler48));
+                    while ((current != previous));
                 }
             }
             
@@ -456,26 +456,26 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
                 // Adding a handler uses the same compare-and-swap retry.
                 add
                 {
-                    EventHandler<FederatedQueryUpdateCompletedEventArgs> inlineEventHandler24 = this.he;
-                    EventHandler<FederatedQueryUpdateCompletedEventArgs> eventHandler50;
+                    EventHandler<FederatedQueryUpdateCompletedEventArgs> current = this.federatedQueryUpdateCompleted;
+                    EventHandler<FederatedQueryUpdateCompletedEventArgs> previous;
                     do {
-                        eventHandler50 = inlineEventHandler24;
-                        EventHandler<FederatedQueryUpdateCompletedEventArgs> eventHandler51 = ((EventHandler<FederatedQueryUpdateCompletedEventArgs>)(System.Delegate.Combine(eventHandler50, value)));
-                        inlineEventHandler24 = System.Threading.Interlocked.CompareExchange(ref this.he, eventHandler51, eventHandler50);
+                        previous = current;
+                        EventHandler<FederatedQueryUpdateCompletedEventArgs> combined = ((EventHandler<FederatedQueryUpdateCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.federatedQueryUpdateCompleted, combined, previous);
                     }
-                    while ((inlineEventHandler24 != eventHandler50));
+                    while ((current != previous));
                 }
                 // Removing a handler uses the same compare-and-swap retry.
                 remove
                 {
-                    EventHandler<FederatedQueryUpdateCompletedEventArgs> inlineEventHandler25 = this.he;
-                    EventHandler<FederatedQueryUpdateCompletedEventArgs> eventHandler52;
+                    EventHandler<FederatedQueryUpdateCompletedEventArgs> current = this.federatedQueryUpdateCompleted;
+                    EventHandler<FederatedQueryUpdateCompletedEventArgs> previous;
                     do {
-                        eventHandler52 = inlineEventHandler25;
-                        EventHandler<FederatedQueryUpdateCompletedEventArgs> eventHandler53 = ((EventHandler<FederatedQueryUpdateCompletedEventArgs>)(System.Delegate.Remove(eventHandler52, value)));
-                        inlineEventHandler25 = System.Threading.Interlocked.CompareExchange(ref this.he, eventHandler53, eventHandler52);
+                        previous = current;
+                        EventHandler<FederatedQueryUpdateCompletedEventArgs> remaining = ((EventHandler<FederatedQueryUpdateCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.federatedQueryUpdateCompleted, remaining, previous);
                     }
-                    while ((inlineEventHandler25 != eventHandler52));
+                    while ((current != previous));
                 }
             }
             
@@ -487,26 +487,26 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
                 // Adding a handler uses the same compare-and-swap retry.
                 add
                 {
-                    EventHandler<FederatedQueryUpdateJSONCompletedEventArgs> inlineEventHandler26 = this.hf;
-                    EventHandler<FederatedQueryUpdateJSONCompletedEventArgs> eventHandler54;
+                    EventHandler<FederatedQueryUpdateJSONCompletedEventArgs> current = this.federatedQueryUpdateJSONCompleted;
+                    EventHandler<FederatedQueryUpdateJSONCompletedEventArgs> previous;
                     do {
-                        eventHandler54 = inlineEventHandler26;
-                        EventHandler<FederatedQueryUpdateJSONCompletedEventArgs> eventHandler55 = ((EventHandler<FederatedQueryUpdateJSONCompletedEventArgs>)(System.Delegate.Combine(eventHandler54, value)));
-                        inlineEventHandler26 = System.Threading.Interlocked.CompareExchange(ref this.hf, eventHandler55, eventHandler54);
+                        previous = current;
+                        EventHandler<FederatedQueryUpdateJSONCompletedEventArgs> combined = ((EventHandler<FederatedQueryUpdateJSONCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.federatedQueryUpdateJSONCompleted, combined, previous);
                     }
-                    while ((inlineEventHandler26 != eventHandler54));
+                    while ((current != previous));
                 }
                 // Removing a handler uses the same compare-and-swap retry.
                 remove
                 {
-                    EventHandler<FederatedQueryUpdateJSONCompletedEventArgs> inlineEventHandler27 = this.hf;
-                    EventHandler<FederatedQueryUpdateJSONCompletedEventArgs> eventHandler56;
+                    EventHandler<FederatedQueryUpdateJSONCompletedEventArgs> current = this.federatedQueryUpdateJSONCompleted;
+                    EventHandler<FederatedQueryUpdateJSONCompletedEventArgs> previous;
                     do {
-                        eventHandler56 = inlineEventHandler27;
-                        EventHandler<FederatedQueryUpdateJSONCompletedEventArgs> eventHandler57 = ((EventHandler<FederatedQueryUpdateJSONCompletedEventArgs>)(System.Delegate.Remove(eventHandler56, value)));
-                        inlineEventHandler27 = System.Threading.Interlocked.CompareExchange(ref this.hf, eventHandler57, eventHandler56);
+                        previous = current;
+                        EventHandler<FederatedQueryUpdateJSONCompletedEventArgs> remaining = ((EventHandler<FederatedQueryUpdateJSONCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.federatedQueryUpdateJSONCompleted, remaining, previous);
                     }
-                    while ((inlineEventHandler27 != eventHandler56));
+                    while ((current != previous));
                 }
             }
             
@@ -519,26 +519,26 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
                 // Adding a handler uses the same compare-and-swap retry.
                 add
                 {
-                    EventHandler<QueryRunAdHocByTypeCompletedEventArgs> inlineEventHandler28 = this.hg;
-                    EventHandler<QueryRunAdHocByTypeCompletedEventArgs> eventHandler58;
+                    EventHandler<QueryRunAdHocByTypeCompletedEventArgs> current = this.queryRunAdHocByTypeCompleted;
+                    EventHandler<QueryRunAdHocByTypeCompletedEventArgs> previous;
                     do {
-                        eventHandler58 = inlineEventHandler28;
-                        EventHandler<QueryRunAdHocByTypeCompletedEventArgs> eventHandler59 = ((EventHandler<QueryRunAdHocByTypeCompletedEventArgs>)(System.Delegate.Combine(eventHandler58, value)));
-                        inlineEventHandler28 = System.Threading.Interlocked.CompareExchange(ref this.hg, eventHandler59, eventHandler58);
+                        previous = current;
+                        EventHandler<QueryRunAdHocByTypeCompletedEventArgs> combined = ((EventHandler<QueryRunAdHocByTypeCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.queryRunAdHocByTypeCompleted, combined, previous);
                     }
-                    while ((inlineEventHandler28 != eventHandler58));
+                    while ((current != previous));
                 }
                 // Removing a handler uses the same compare-and-swap retry.
                 remove
                 {
-                    EventHandler<QueryRunAdHocByTypeCompletedEventArgs> inlineEventHandler29 = this.hg;
-                    EventHandler<QueryRunAdHocByTypeCompletedEventArgs> eventHandler60;
+                    EventHandler<QueryRunAdHocByTypeCompletedEventArgs> current = this.queryRunAdHocByTypeCompleted;
+                    EventHandler<QueryRunAdHocByTypeCompletedEventArgs> previous;
                     do {
-                        eventHandler60 = inlineEventHandler29;
-                        EventHandler<QueryRunAdHocByTypeCompletedEventArgs> eventHandler61 = ((EventHandler<QueryRunAdHocByTypeCompletedEventArgs>)(System.Delegate.Remove(eventHandler60, value)));
-                        inlineEventHandler29 = System.Threading.Interlocked.CompareExchange(ref this.hg, eventHandler61, eventHandler60);
+                        previous = current;
+                        EventHandler<QueryRunAdHocByTypeCompletedEventArgs> remaining = ((EventHandler<QueryRunAdHocByTypeCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.queryRunAdHocByTypeCompleted, remaining, previous);
                     }
-                    while ((inlineEventHandler29 != eventHandler60));
+                    while ((current != previous));
                 }
             }
 
@@ -550,26 +550,26 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
                 // Adding a handler uses the same compare-and-swap retry.
                 add
                 {
-                    EventHandler<QueryRunAdHocByTypeJSONCompletedEventArgs> inlineEventHandler30 = this.hh;
-                    EventHandler<QueryRunAdHocByTypeJSONCompletedEventArgs> eventHandler62;
+                    EventHandler<QueryRunAdHocByTypeJSONCompletedEventArgs> current = this.queryRunAdHocByTypeJSONCompleted;
+                    EventHandler<QueryRunAdHocByTypeJSONCompletedEventArgs> previous;
                     do {
-                        eventHandler62 = inlineEventHandler30;
-                        EventHandler<QueryRunAdHocByTypeJSONCompletedEventArgs> eventHandler63 = ((EventHandler<QueryRunAdHocByTypeJSONCompletedEventArgs>)(System.Delegate.Combine(eventHandler62, value)));
-                        inlineEventHandler30 = System.Threading.Interlocked.CompareExchange(ref this.hh, eventHandler63, eventHandler62);
+                        previous = current;
+                        EventHandler<QueryRunAdHocByTypeJSONCompletedEventArgs> combined = ((EventHandler<QueryRunAdHocByTypeJSONCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.queryRunAdHocByTypeJSONCompleted, combined, previous);
                     }
-                    while ((inlineEventHandler30 != eventHandler62));
+                    while ((current != previous));
                 }
                 // Removing a handler uses the same compare-and-swap retry.
                 remove
                 {
-                    EventHandler<QueryRunAdHocByTypeJSONCompletedEventArgs> inlineEventHandler31 = this.hh;
-                    EventHandler<QueryRunAdHocByTypeJSONCompletedEventArgs> eventHandler64;
+                    EventHandler<QueryRunAdHocByTypeJSONCompletedEventArgs> current = this.queryRunAdHocByTypeJSONCompleted;
+                    EventHandler<QueryRunAdHocByTypeJSONCompletedEventArgs> previous;
                     do {
-                        eventHandler64 = inlineEventHandler31;
-                        EventHandler<QueryRunAdHocByTypeJSONCompletedEventArgs> eventHandler65 = ((EventHandler<QueryRunAdHocByTypeJSONCompletedEventArgs>)(System.Delegate.Remove(eventHandler64, value)));
-                        inlineEventHandler31 = System.Threading.Interlocked.CompareExchange(ref this.hh, eventHandler65, eventHandler64);
+                        previous = current;
+                        EventHandler<QueryRunAdHocByTypeJSONCompletedEventArgs> remaining = ((EventHandler<QueryRunAdHocByTypeJSONCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.queryRunAdHocByTypeJSONCompleted, remaining, previous);
                     }
-                    while ((inlineEventHandler31 != eventHandler64));
+                    while ((current != previous));
                 }
             }
             
@@ -581,26 +581,26 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
                 // Adding a handler uses the same compare-and-swap retry.
                 add
                 {
-                    EventHandler<FederatedQueryRunAdHocByTypeCompletedEventArgs> inlineEventHandler32 = this.hi;
-                    EventHandler<FederatedQueryRunAdHocByTypeCompletedEventArgs> eventHandler66;
+                    EventHandler<FederatedQueryRunAdHocByTypeCompletedEventArgs> current = this.federatedQueryRunAdHocByTypeCompleted;
+                    EventHandler<FederatedQueryRunAdHocByTypeCompletedEventArgs> previous;
                     do {
-                        eventHandler66 = inlineEventHandler32;
-                        EventHandler<FederatedQueryRunAdHocByTypeCompletedEventArgs> eventHandler67 = ((EventHandler<FederatedQueryRunAdHocByTypeCompletedEventArgs>)(System.Delegate.Combine(eventHandler66, value)));
-                        inlineEventHandler32 = System.Threading.Interlocked.CompareExchange(ref this.hi, eventHandler67, eventHandler66);
+                        previous = current;
+                        EventHandler<FederatedQueryRunAdHocByTypeCompletedEventArgs> combined = ((EventHandler<FederatedQueryRunAdHocByTypeCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.federatedQueryRunAdHocByTypeCompleted, combined, previous);
                     }
-                    while ((inlineEventHandler32 != eventHandler66));
+                    while ((current != previous));
                 }
                 // Removing a handler uses the same compare-and-swap retry.
                 remove
                 {
-                    EventHandler<FederatedQueryRunAdHocByTypeCompletedEventArgs> inlineEventHandler33 = this.hi;
-                    EventHandler<FederatedQueryRunAdHocByTypeCompletedEventArgs> eventHandler68;
+                    EventHandler<FederatedQueryRunAdHocByTypeCompletedEventArgs> current = this.federatedQueryRunAdHocByTypeCompleted;
+                    EventHandler<FederatedQueryRunAdHocByTypeCompletedEventArgs> previous;
                     do {
-                        eventHandler68 = inlineEventHandler33;
-                        EventHandler<FederatedQueryRunAdHocByTypeCompletedEventArgs> eventHandler69 = ((EventHandler<FederatedQueryRunAdHocByTypeCompletedEventArgs>)(System.Delegate.Remove(eventHandler68, value)));
-                        inlineEventHandler33 = System.Threading.Interlocked.CompareExchange(ref this.hi, eventHandler69, eventHandler68);
+                        previous = current;
+                        EventHandler<FederatedQueryRunAdHocByTypeCompletedEventArgs> remaining = ((EventHandler<FederatedQueryRunAdHocByTypeCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.federatedQueryRunAdHocByTypeCompleted, remaining, previous);
                     }
-                    while ((inlineEventHandler33 != eventHandler68));
+                    while ((current != previous));
                 }
             }
             
@@ -612,26 +612,26 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
                 // Adding a handler uses the same compare-and-swap retry.
                 add
                 {
-                    EventHandler<FederatedQueryRunAdHocByTypeJSONCompletedEventArgs> inlineEventHandler34 = this.hj;
-                    EventHandler<FederatedQueryRunAdHocByTypeJSONCompletedEventArgs> eventHandler70;
+                    EventHandler<FederatedQueryRunAdHocByTypeJSONCompletedEventArgs> current = this.federatedQueryRunAdHocByTypeJSONCompleted;
+                    EventHandler<FederatedQueryRunAdHocByTypeJSONCompletedEventArgs> previous;
                     do {
-                        eventHandler70 = inlineEventHandler34;
-                        EventHandler<FederatedQueryRunAdHocByTypeJSONCompletedEventArgs> eventHandler71 = ((EventHandler<FederatedQueryRunAdHocByTypeJSONCompletedEventArgs>)(System.Delegate.Combine(eventHandler70, value)));
-                        inlineEventHandler34 = System.Threading.Interlocked.CompareExchange(ref this.hj, eventHandler71, eventHandler70);
+                        previous = current;
+                        EventHandler<FederatedQueryRunAdHocByTypeJSONCompletedEventArgs> combined = ((EventHandler<FederatedQueryRunAdHocByTypeJSONCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.federatedQueryRunAdHocByTypeJSONCompleted, combined, previous);
                     }
-                    while ((inlineEventHandler34 != eventHandler70));
+                    while ((current != previous));
                 }
                 // Removing a handler uses the same compare-and-swap retry.
                 remove
                 {
-                    EventHandler<FederatedQueryRunAdHocByTypeJSONCompletedEventArgs> inlineEventHandler35 = this.hj;
-                    EventHandler<FederatedQueryRunAdHocByTypeJSONCompletedEventArgs> eventHandler72;
+                    EventHandler<FederatedQueryRunAdHocByTypeJSONCompletedEventArgs> current = this.federatedQueryRunAdHocByTypeJSONCompleted;
+                    EventHandler<FederatedQueryRunAdHocByTypeJSONCompletedEventArgs> previous;
                     do {
-                        eventHandler72 = inlineEventHandler35;
-                        EventHandler<FederatedQueryRunAdHocByTypeJSONCompletedEventArgs> eventHandler73 = ((EventHandler<FederatedQueryRunAdHocByTypeJSONCompletedEventArgs>)(System.Delegate.Remove(eventHandler72, value)));
-                        inlineEventHandler35 = System.Threading.Interlocked.CompareExchange(ref this.hj, eventHandler73, eventHandler72);
+                        previous = current;
+                        EventHandler<FederatedQueryRunAdHocByTypeJSONCompletedEventArgs> remaining = ((EventHandler<FederatedQueryRunAdHocByTypeJSONCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.federatedQueryRunAdHocByTypeJSONCompleted, remaining, previous);
                     }
-                    while ((inlineEventHandler35 != eventHandler72));
+                    while ((current != previous));
                 }
             }
             
@@ -644,26 +644,26 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
                 // Adding a handler uses the same compare-and-swap retry.
                 add
                 {
-                    EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineEventHandler36 = this.hk;
-                    EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eventHandler74;
+                    EventHandler<System.ComponentModel.AsyncCompletedEventArgs> current = this.queryFTReindexCompleted;
+                    EventHandler<System.ComponentModel.AsyncCompletedEventArgs> previous;
                     do {
-                        eventHandler74 = inlineEventHandler36;
-                        EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eventHandler75 = ((EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(eventHandler74, value)));
-                        inlineEventHandler36 = System.Threading.Interlocked.CompareExchange(ref this.hk, eventHandler75, eventHandler74);
+                        previous = current;
+                        EventHandler<System.ComponentModel.AsyncCompletedEventArgs> combined = ((EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.queryFTReindexCompleted, combined, previous);
                     }
-                    while ((inlineEventHandler36 != eventHandler74));
+                    while ((current != previous));
                 }
                 // Removing a handler uses the same compare-and-swap retry.
                 remove
                 {
-                    EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineEventHandler37 = this.hk;
-                    EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eventHandler76;
+                    EventHandler<System.ComponentModel.AsyncCompletedEventArgs> current = this.queryFTReindexCompleted;
+                    EventHandler<System.ComponentModel.AsyncCompletedEventArgs> previous;
                     do {
-                        eventHandler76 = inlineEventHandler37;
-                        EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eventHandler77 = ((EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(eventHandler76, value)));
-                        inlineEventHandler37 = System.Threading.Interlocked.CompareExchange(ref this.hk, eventHandler77, eventHandler76);
+                        previous = current;
+                        EventHandler<System.ComponentModel.AsyncCompletedEventArgs> remaining = ((EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.queryFTReindexCompleted, remaining, previous);
                     }
-                    while ((inlineEventHandler37 != eventHandler76));
+                    while ((current != previous));
                 }
             }
             
@@ -676,26 +676,26 @@ namespace lanvavex.SilverlightMultiFileUpload.Core.WCFService {
                 // Adding a handler uses the same compare-and-swap retry.
                 add
                 {
-                    EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineEventHandler38 = this.hl;
-                    EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eventHandler78;
+                    EventHandler<System.ComponentModel.AsyncCompletedEventArgs> current = this.queryFTReindexJSONCompleted;
+                    EventHandler<System.ComponentModel.AsyncCompletedEventArgs> previous;
                     do {
-                        eventHandler78 = inlineEventHandler38;
-                        EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eventHandler79 = ((EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(eventHandler78, value)));
-                        inlineEventHandler38 = System.Threading.Interlocked.CompareExchange(ref this.hl, eventHandler79, eventHandler78);
+                        previous = current;
+                        EventHandler<System.ComponentModel.AsyncCompletedEventArgs> combined = ((EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.queryFTReindexJSONCompleted, combined, previous);
                     }
-                    while ((inlineEventHandler38 != eventHandler78));
+                    while ((current != previous));
                 }
                 // Removing a handler uses the same compare-and-swap retry.
                 remove
                 {
-                    EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineEventHandler39 = this.hl;
-                    EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eventHandler80;
+                    EventHandler<System.ComponentModel.AsyncCompletedEventArgs> current = this.queryFTReindexJSONCompleted;
+                    EventHandler<System.ComponentModel.AsyncCompletedEventArgs> previous;
                     do {
-                        eventHandler80 = inlineEventHandler39;
-                        EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eventHandler81 = ((EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(eventHandler80, value)));
-                        inlineEventHandler39 = System.Threading.Interlocked.CompareExchange(ref this.hl, eventHandler81, eventHandler80);
+                        previous = current;
+                        EventHandler<System.ComponentModel.AsyncCompletedEventArgs> remaining = ((EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                        current = System.Threading.Interlocked.CompareExchange(ref this.queryFTReindexJSONCompleted, remaining, previous);
                     }
-                    while ((inlineEventHandler39 != eventHandler80));
+                    while ((current != previous));
                 }
             }
     }
