@@ -10,7 +10,7 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<ProcessGetListJSONCompletedEventArgs> ProcessGetListJSONCompleted2;
                 // The current handler list is read once before the loop. Every later pass reuses
                 // the value that CompareExchange handed back, so the field is not read again.
-                System.EventHandler<ProcessGetListJSONCompletedEventArgs> ProcessGetListJSONCompleted1 = this.ey;
+                System.EventHandler<ProcessGetListJSONCompletedEventArgs> ProcessGetListJSONCompleted1 = this.processGetListJSONCompleted;
                 do {
                     // This remembers the list the new one is built from. The swap below only
                     // succeeds if the field still holds exactly this list.
@@ -26,7 +26,7 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                     // Say another thread swapped [A, B] for [A, B, D] in the meantime. The swap
                     // fails, [A, B, D] comes back, and the next pass builds [A, B, D, C], so
                     // neither subscriber is lost.
-                    ProcessGetListJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.ey, ProcessGetListJSONCompleted3, ProcessGetListJSONCompleted2);
+                    ProcessGetListJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.processGetListJSONCompleted, ProcessGetListJSONCompleted3, ProcessGetListJSONCompleted2);
                 }
                 while ((ProcessGetListJSONCompleted1 != ProcessGetListJSONCompleted2));
             }
@@ -35,7 +35,7 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
             remove {
                 System.EventHandler<ProcessGetListJSONCompletedEventArgs> ProcessGetListJSONCompleted2;
                 // The list is read once here, for the same reason as in the add accessor.
-                System.EventHandler<ProcessGetListJSONCompletedEventArgs> ProcessGetListJSONCompleted1 = this.ey;
+                System.EventHandler<ProcessGetListJSONCompletedEventArgs> ProcessGetListJSONCompleted1 = this.processGetListJSONCompleted;
                 do {
                     ProcessGetListJSONCompleted2 = ProcessGetListJSONCompleted1;
                     // Remove takes out only the last occurrence of the handler. If a handler was
@@ -46,7 +46,7 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                     System.EventHandler<ProcessGetListJSONCompletedEventArgs> ProcessGetListJSONCompleted3 = ((System.EventHandler<ProcessGetListJSONCompletedEventArgs>)(System.Delegate.Remove(ProcessGetListJSONCompleted2, value)));
                     // On a failed swap, the list returned by CompareExchange becomes the base for
                     // the next Remove. A handler added by another thread in between is kept.
-                    ProcessGetListJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.ey, ProcessGetListJSONCompleted3, ProcessGetListJSONCompleted2);
+                    ProcessGetListJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.processGetListJSONCompleted, ProcessGetListJSONCompleted3, ProcessGetListJSONCompleted2);
                 }
                 while ((ProcessGetListJSONCompleted1 != ProcessGetListJSONCompleted2));
             }
@@ -58,7 +58,7 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 // Each event in this class keeps its handlers in its own field, and each accessor
                 // pair touches only that one field. Subscribers of different operations therefore
                 // never contend with each other.
-                System.EventHandler<PickListGetListWithDataCompletedEventArgs> PickListGetListWithDataCompleted1 = this.ez;
+                System.EventHandler<PickListGetListWithDataCompletedEventArgs> PickListGetListWithDataCompleted1 = this.pickListGetListWithDataCompleted;
                 do {
                     // The loop condition compares the list CompareExchange returned with this
                     // remembered list. They match only when the swap took effect, so the loop runs
@@ -67,7 +67,7 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                     // Invocation order follows subscription order. A handler combined here runs
                     // after every handler that was already in the list.
                     System.EventHandler<PickListGetListWithDataCompletedEventArgs> PickListGetListWithDataCompleted3 = ((System.EventHandler<PickListGetListWithDataCompletedEventArgs>)(System.Delegate.Combine(PickListGetListWithDataCompleted2, value)));
-                    PickListGetListWithDataCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.ez, PickListGetListWithDataCompleted3, PickListGetListWithDataCompleted2);
+                    PickListGetListWithDataCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.pickListGetListWithDataCompleted, PickListGetListWithDataCompleted3, PickListGetListWithDataCompleted2);
                 }
                 while ((PickListGetListWithDataCompleted1 != PickListGetListWithDataCompleted2));
             }
@@ -75,13 +75,13 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<PickListGetListWithDataCompletedEventArgs> PickListGetListWithDataCompleted2;
                 // Reading the field outside the loop means a detach with no contention costs one
                 // read, one Remove and one CompareExchange.
-                System.EventHandler<PickListGetListWithDataCompletedEventArgs> PickListGetListWithDataCompleted1 = this.ez;
+                System.EventHandler<PickListGetListWithDataCompletedEventArgs> PickListGetListWithDataCompleted1 = this.pickListGetListWithDataCompleted;
                 do {
                     PickListGetListWithDataCompleted2 = PickListGetListWithDataCompleted1;
                     // Subtracting a handler that was never added is allowed and changes nothing.
                     // Callers may unsubscribe defensively without checking first.
                     System.EventHandler<PickListGetListWithDataCompletedEventArgs> PickListGetListWithDataCompleted3 = ((System.EventHandler<PickListGetListWithDataCompletedEventArgs>)(System.Delegate.Remove(PickListGetListWithDataCompleted2, value)));
-                    PickListGetListWithDataCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.ez, PickListGetListWithDataCompleted3, PickListGetListWithDataCompleted2);
+                    PickListGetListWithDataCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.pickListGetListWithDataCompleted, PickListGetListWithDataCompleted3, PickListGetListWithDataCompleted2);
                 }
                 while ((PickListGetListWithDataCompleted1 != PickListGetListWithDataCompleted2));
             }
@@ -128,11 +128,11 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<InboxGetListCompletedEventArgs> InboxGetListCompleted2;
                 // Nothing here locks, so a handler may be subscribed from a callback running on a
                 // worker thread while the UI thread subscribes another.
-                System.EventHandler<InboxGetListCompletedEventArgs> InboxGetListCompleted1 = this.fb;
+                System.EventHandler<InboxGetListCompletedEventArgs> InboxGetListCompleted1 = this.inboxGetListCompleted;
                 do {
                     InboxGetListCompleted2 = InboxGetListCompleted1;
                     System.EventHandler<InboxGetListCompletedEventArgs> InboxGetListCompleted3 = ((System.EventHandler<InboxGetListCompletedEventArgs>)(System.Delegate.Combine(InboxGetListCompleted2, value)));
-                    InboxGetListCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.fb, InboxGetListCompleted3, InboxGetListCompleted2);
+                    InboxGetListCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.inboxGetListCompleted, InboxGetListCompleted3, InboxGetListCompleted2);
                 }
                 while ((InboxGetListCompleted1 != InboxGetListCompleted2));
             }
@@ -140,11 +140,11 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<InboxGetListCompletedEventArgs> InboxGetListCompleted2;
                 // This read can be stale by the time the swap runs. CompareExchange catches that
                 // case and the loop retries with the fresh list.
-                System.EventHandler<InboxGetListCompletedEventArgs> InboxGetListCompleted1 = this.fb;
+                System.EventHandler<InboxGetListCompletedEventArgs> InboxGetListCompleted1 = this.inboxGetListCompleted;
                 do {
                     InboxGetListCompleted2 = InboxGetListCompleted1;
                     System.EventHandler<InboxGetListCompletedEventArgs> InboxGetListCompleted3 = ((System.EventHandler<InboxGetListCompletedEventArgs>)(System.Delegate.Remove(InboxGetListCompleted2, value)));
-                    InboxGetListCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.fb, InboxGetListCompleted3, InboxGetListCompleted2);
+                    InboxGetListCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.inboxGetListCompleted, InboxGetListCompleted3, InboxGetListCompleted2);
                 }
                 while ((InboxGetListCompleted1 != InboxGetListCompleted2));
             }
@@ -157,25 +157,25 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         public event System.EventHandler<InboxGetListJSONCompletedEventArgs> InboxGetListJSONCompleted {
             add {
                 System.EventHandler<InboxGetListJSONCompletedEventArgs> InboxGetListJSONCompleted2;
-                System.EventHandler<InboxGetListJSONCompletedEventArgs> InboxGetListJSONCompleted1 = this.fc;
+                System.EventHandler<InboxGetListJSONCompletedEventArgs> InboxGetListJSONCompleted1 = this.inboxGetListJSONCompleted;
                 do {
                     InboxGetListJSONCompleted2 = InboxGetListJSONCompleted1;
                     // An empty list (null) combined with one handler yields just that handler, so
                     // the first subscription needs no special case.
                     System.EventHandler<InboxGetListJSONCompletedEventArgs> InboxGetListJSONCompleted3 = ((System.EventHandler<InboxGetListJSONCompletedEventArgs>)(System.Delegate.Combine(InboxGetListJSONCompleted2, value)));
-                    InboxGetListJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.fc, InboxGetListJSONCompleted3, InboxGetListJSONCompleted2);
+                    InboxGetListJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.inboxGetListJSONCompleted, InboxGetListJSONCompleted3, InboxGetListJSONCompleted2);
                 }
                 while ((InboxGetListJSONCompleted1 != InboxGetListJSONCompleted2));
             }
             remove {
                 System.EventHandler<InboxGetListJSONCompletedEventArgs> InboxGetListJSONCompleted2;
-                System.EventHandler<InboxGetListJSONCompletedEventArgs> InboxGetListJSONCompleted1 = this.fc;
+                System.EventHandler<InboxGetListJSONCompletedEventArgs> InboxGetListJSONCompleted1 = this.inboxGetListJSONCompleted;
                 do {
                     InboxGetListJSONCompleted2 = InboxGetListJSONCompleted1;
                     // When the last handler is removed the field goes back to null. Raising code
                     // must treat null as "no subscribers".
                     System.EventHandler<InboxGetListJSONCompletedEventArgs> InboxGetListJSONCompleted3 = ((System.EventHandler<InboxGetListJSONCompletedEventArgs>)(System.Delegate.Remove(InboxGetListJSONCompleted2, value)));
-                    InboxGetListJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.fc, InboxGetListJSONCompleted3, InboxGetListJSONCompleted2);
+                    InboxGetListJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.inboxGetListJSONCompleted, InboxGetListJSONCompleted3, InboxGetListJSONCompleted2);
                 }
                 while ((InboxGetListJSONCompleted1 != InboxGetListJSONCompleted2));
             }
@@ -187,25 +187,25 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         public event System.EventHandler<QueryGetTypesAndPromptsCompletedEventArgs> QueryGetTypesAndPromptsCompleted {
             add {
                 System.EventHandler<QueryGetTypesAndPromptsCompletedEventArgs> QueryGetTypesAndPromptsCompleted2;
-                System.EventHandler<QueryGetTypesAndPromptsCompletedEventArgs> QueryGetTypesAndPromptsCompleted1 = this.fd;
+                System.EventHandler<QueryGetTypesAndPromptsCompletedEventArgs> QueryGetTypesAndPromptsCompleted1 = this.queryGetTypesAndPromptsCompleted;
                 do {
                     QueryGetTypesAndPromptsCompleted2 = QueryGetTypesAndPromptsCompleted1;
                     System.EventHandler<QueryGetTypesAndPromptsCompletedEventArgs> QueryGetTypesAndPromptsCompleted3 = ((System.EventHandler<QueryGetTypesAndPromptsCompletedEventArgs>)(System.Delegate.Combine(QueryGetTypesAndPromptsCompleted2, value)));
                     // The swap compares references, so an equal but separately built list held in
                     // the field does not count as a match for CompareExchange.
-                    QueryGetTypesAndPromptsCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.fd, QueryGetTypesAndPromptsCompleted3, QueryGetTypesAndPromptsCompleted2);
+                    QueryGetTypesAndPromptsCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.queryGetTypesAndPromptsCompleted, QueryGetTypesAndPromptsCompleted3, QueryGetTypesAndPromptsCompleted2);
                 }
                 while ((QueryGetTypesAndPromptsCompleted1 != QueryGetTypesAndPromptsCompleted2));
             }
             remove {
                 System.EventHandler<QueryGetTypesAndPromptsCompletedEventArgs> QueryGetTypesAndPromptsCompleted2;
-                System.EventHandler<QueryGetTypesAndPromptsCompletedEventArgs> QueryGetTypesAndPromptsCompleted1 = this.fd;
+                System.EventHandler<QueryGetTypesAndPromptsCompletedEventArgs> QueryGetTypesAndPromptsCompleted1 = this.queryGetTypesAndPromptsCompleted;
                 do {
                     QueryGetTypesAndPromptsCompleted2 = QueryGetTypesAndPromptsCompleted1;
                     System.EventHandler<QueryGetTypesAndPromptsCompletedEventArgs> QueryGetTypesAndPromptsCompleted3 = ((System.EventHandler<QueryGetTypesAndPromptsCompletedEventArgs>)(System.Delegate.Remove(QueryGetTypesAndPromptsCompleted2, value)));
                     // Under heavy contention this may take several passes. Each pass only redoes
                     // Remove on the newest list and never waits.
-                    QueryGetTypesAndPromptsCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.fd, QueryGetTypesAndPromptsCompleted3, QueryGetTypesAndPromptsCompleted2);
+                    QueryGetTypesAndPromptsCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.queryGetTypesAndPromptsCompleted, QueryGetTypesAndPromptsCompleted3, QueryGetTypesAndPromptsCompleted2);
                 }
                 while ((QueryGetTypesAndPromptsCompleted1 != QueryGetTypesAndPromptsCompleted2));
             }
@@ -217,21 +217,21 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         public event System.EventHandler<QueryGetTypesAndPromptsJSONCompletedEventArgs> QueryGetTypesAndPromptsJSONCompleted {
             add {
                 System.EventHandler<QueryGetTypesAndPromptsJSONCompletedEventArgs> QueryGetTypesAndPromptsJSONCompleted2;
-                System.EventHandler<QueryGetTypesAndPromptsJSONCompletedEventArgs> QueryGetTypesAndPromptsJSONCompleted1 = this.fe;
+                System.EventHandler<QueryGetTypesAndPromptsJSONCompletedEventArgs> QueryGetTypesAndPromptsJSONCompleted1 = this.queryGetTypesAndPromptsJSONCompleted;
                 do {
                     QueryGetTypesAndPromptsJSONCompleted2 = QueryGetTypesAndPromptsJSONCompleted1;
                     System.EventHandler<QueryGetTypesAndPromptsJSONCompletedEventArgs> QueryGetTypesAndPromptsJSONCompleted3 = ((System.EventHandler<QueryGetTypesAndPromptsJSONCompletedEventArgs>)(System.Delegate.Combine(QueryGetTypesAndPromptsJSONCompleted2, value)));
-                    QueryGetTypesAndPromptsJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.fe, QueryGetTypesAndPromptsJSONCompleted3, QueryGetTypesAndPromptsJSONCompleted2);
+                    QueryGetTypesAndPromptsJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.queryGetTypesAndPromptsJSONCompleted, QueryGetTypesAndPromptsJSONCompleted3, QueryGetTypesAndPromptsJSONCompleted2);
                 }
                 while ((QueryGetTypesAndPromptsJSONCompleted1 != QueryGetTypesAndPromptsJSONCompleted2));
             }
             remove {
                 System.EventHandler<QueryGetTypesAndPromptsJSONCompletedEventArgs> QueryGetTypesAndPromptsJSONCompleted2;
-                System.EventHandler<QueryGetTypesAndPromptsJSONCompletedEventArgs> QueryGetTypesAndPromptsJSONCompleted1 = this.fe;
+                System.EventHandler<QueryGetTypesAndPromptsJSONCompletedEventArgs> QueryGetTypesAndPromptsJSONCompleted1 = this.queryGetTypesAndPromptsJSONCompleted;
                 do {
                     QueryGetTypesAndPromptsJSONCompleted2 = QueryGetTypesAndPromptsJSONCompleted1;
                     System.EventHandler<QueryGetTypesAndPromptsJSONCompletedEventArgs> QueryGetTypesAndPromptsJSONCompleted3 = ((System.EventHandler<QueryGetTypesAndPromptsJSONCompletedEventArgs>)(System.Delegate.Remove(QueryGetTypesAndPromptsJSONCompleted2, value)));
-                    QueryGetTypesAndPromptsJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.fe, QueryGetTypesAndPromptsJSONCompleted3, QueryGetTypesAndPromptsJSONCompleted2);
+                    QueryGetTypesAndPromptsJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.queryGetTypesAndPromptsJSONCompleted, QueryGetTypesAndPromptsJSONCompleted3, QueryGetTypesAndPromptsJSONCompleted2);
                 }
                 while ((QueryGetTypesAndPromptsJSONCompleted1 != QueryGetTypesAndPromptsJSONCompleted2));
             }
@@ -245,23 +245,23 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         public event System.EventHandler<DocumentDeleteCompletedEventArgs> DocumentDeleteCompleted {
             add {
                 System.EventHandler<DocumentDeleteCompletedEventArgs> DocumentDeleteCompleted2;
-                System.EventHandler<DocumentDeleteCompletedEventArgs> DocumentDeleteCompleted1 = this.ff;
+                System.EventHandler<DocumentDeleteCompletedEventArgs> DocumentDeleteCompleted1 = this.documentDeleteCompleted;
                 do {
                     DocumentDeleteCompleted2 = DocumentDeleteCompleted1;
                     System.EventHandler<DocumentDeleteCompletedEventArgs> DocumentDeleteCompleted3 = ((System.EventHandler<DocumentDeleteCompletedEventArgs>)(System.Delegate.Combine(DocumentDeleteCompleted2, value)));
                     // A successful swap publishes the new list in one step. Readers see either the
                     // old list or the new one, never a partly built list.
-                    DocumentDeleteCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.ff, DocumentDeleteCompleted3, DocumentDeleteCompleted2);
+                    DocumentDeleteCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.documentDeleteCompleted, DocumentDeleteCompleted3, DocumentDeleteCompleted2);
                 }
                 while ((DocumentDeleteCompleted1 != DocumentDeleteCompleted2));
             }
             remove {
                 System.EventHandler<DocumentDeleteCompletedEventArgs> DocumentDeleteCompleted2;
-                System.EventHandler<DocumentDeleteCompletedEventArgs> DocumentDeleteCompleted1 = this.ff;
+                System.EventHandler<DocumentDeleteCompletedEventArgs> DocumentDeleteCompleted1 = this.documentDeleteCompleted;
                 do {
                     DocumentDeleteCompleted2 = DocumentDeleteCompleted1;
                     System.EventHandler<DocumentDeleteCompletedEventArgs> DocumentDeleteCompleted3 = ((System.EventHandler<DocumentDeleteCompletedEventArgs>)(System.Delegate.Remove(DocumentDeleteCompleted2, value)));
-                    DocumentDeleteCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.ff, DocumentDeleteCompleted3, DocumentDeleteCompleted2);
+                    DocumentDeleteCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.documentDeleteCompleted, DocumentDeleteCompleted3, DocumentDeleteCompleted2);
                 }
                 while ((DocumentDeleteCompleted1 != DocumentDeleteCompleted2));
             }
@@ -273,21 +273,21 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         public event System.EventHandler<DocumentDeleteJSONCompletedEventArgs> DocumentDeleteJSONCompleted {
             add {
                 System.EventHandler<DocumentDeleteJSONCompletedEventArgs> DocumentDeleteJSONCompleted2;
-                System.EventHandler<DocumentDeleteJSONCompletedEventArgs> DocumentDeleteJSONCompleted1 = this.fg;
+                System.EventHandler<DocumentDeleteJSONCompletedEventArgs> DocumentDeleteJSONCompleted1 = this.documentDeleteJSONCompleted;
                 do {
                     DocumentDeleteJSONCompleted2 = DocumentDeleteJSONCompleted1;
                     System.EventHandler<DocumentDeleteJSONCompletedEventArgs> DocumentDeleteJSONCompleted3 = ((System.EventHandler<DocumentDeleteJSONCompletedEventArgs>)(System.Delegate.Combine(DocumentDeleteJSONCompleted2, value)));
-                    DocumentDeleteJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.fg, DocumentDeleteJSONCompleted3, DocumentDeleteJSONCompleted2);
+                    DocumentDeleteJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.documentDeleteJSONCompleted, DocumentDeleteJSONCompleted3, DocumentDeleteJSONCompleted2);
                 }
                 while ((DocumentDeleteJSONCompleted1 != DocumentDeleteJSONCompleted2));
             }
             remove {
                 System.EventHandler<DocumentDeleteJSONCompletedEventArgs> DocumentDeleteJSONCompleted2;
-                System.EventHandler<DocumentDeleteJSONCompletedEventArgs> DocumentDeleteJSONCompleted1 = this.fg;
+                System.EventHandler<DocumentDeleteJSONCompletedEventArgs> DocumentDeleteJSONCompleted1 = this.documentDeleteJSONCompleted;
                 do {
                     DocumentDeleteJSONCompleted2 = DocumentDeleteJSONCompleted1;
                     System.EventHandler<DocumentDeleteJSONCompletedEventArgs> DocumentDeleteJSONCompleted3 = ((System.EventHandler<DocumentDeleteJSONCompletedEventArgs>)(System.Delegate.Remove(DocumentDeleteJSONCompleted2, value)));
-                    DocumentDeleteJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.fg, DocumentDeleteJSONCompleted3, DocumentDeleteJSONCompleted2);
+                    DocumentDeleteJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.documentDeleteJSONCompleted, DocumentDeleteJSONCompleted3, DocumentDeleteJSONCompleted2);
                 }
                 while ((DocumentDeleteJSONCompleted1 != DocumentDeleteJSONCompleted2));
             }
@@ -299,11 +299,11 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         public event System.EventHandler<DocumentPurgeCompletedEventArgs> DocumentPurgeCompleted {
             add {
                 System.EventHandler<DocumentPurgeCompletedEventArgs> DocumentPurgeCompleted2;
-                System.EventHandler<DocumentPurgeCompletedEventArgs> DocumentPurgeCompleted1 = this.fh;
+                System.EventHandler<DocumentPurgeCompletedEventArgs> DocumentPurgeCompleted1 = this.documentPurgeCompleted;
                 do {
                     DocumentPurgeCompleted2 = DocumentPurgeCompleted1;
                     System.EventHandler<DocumentPurgeCompletedEventArgs> DocumentPurgeCompleted3 = ((System.EventHandler<DocumentPurgeCompletedEventArgs>)(System.Delegate.Combine(DocumentPurgeCompleted2, value)));
-                    DocumentPurgeCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.fh, DocumentPurgeCompleted3, DocumentPurgeCompleted2);
+                    DocumentPurgeCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.documentPurgeCompleted, DocumentPurgeCompleted3, DocumentPurgeCompleted2);
                 }
                 while ((DocumentPurgeCompleted1 != DocumentPurgeCompleted2));
             }
@@ -311,11 +311,11 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
             // The delivery in progress still calls the handlers it has already read.
             remove {
                 System.EventHandler<DocumentPurgeCompletedEventArgs> DocumentPurgeCompleted2;
-                System.EventHandler<DocumentPurgeCompletedEventArgs> DocumentPurgeCompleted1 = this.fh;
+                System.EventHandler<DocumentPurgeCompletedEventArgs> DocumentPurgeCompleted1 = this.documentPurgeCompleted;
                 do {
                     DocumentPurgeCompleted2 = DocumentPurgeCompleted1;
                     System.EventHandler<DocumentPurgeCompletedEventArgs> DocumentPurgeCompleted3 = ((System.EventHandler<DocumentPurgeCompletedEventArgs>)(System.Delegate.Remove(DocumentPurgeCompleted2, value)));
-                    DocumentPurgeCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.fh, DocumentPurgeCompleted3, DocumentPurgeCompleted2);
+                    DocumentPurgeCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.documentPurgeCompleted, DocumentPurgeCompleted3, DocumentPurgeCompleted2);
                 }
                 while ((DocumentPurgeCompleted1 != DocumentPurgeCompleted2));
             }
@@ -327,21 +327,21 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         public event System.EventHandler<DocumentPurgeJSONCompletedEventArgs> DocumentPurgeJSONCompleted {
             add {
                 System.EventHandler<DocumentPurgeJSONCompletedEventArgs> DocumentPurgeJSONCompleted2;
-                System.EventHandler<DocumentPurgeJSONCompletedEventArgs> DocumentPurgeJSONCompleted1 = this.fi;
+                System.EventHandler<DocumentPurgeJSONCompletedEventArgs> DocumentPurgeJSONCompleted1 = this.documentPurgeJSONCompleted;
                 do {
                     DocumentPurgeJSONCompleted2 = DocumentPurgeJSONCompleted1;
                     System.EventHandler<DocumentPurgeJSONCompletedEventArgs> DocumentPurgeJSONCompleted3 = ((System.EventHandler<DocumentPurgeJSONCompletedEventArgs>)(System.Delegate.Combine(DocumentPurgeJSONCompleted2, value)));
-                    DocumentPurgeJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.fi, DocumentPurgeJSONCompleted3, DocumentPurgeJSONCompleted2);
+                    DocumentPurgeJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.documentPurgeJSONCompleted, DocumentPurgeJSONCompleted3, DocumentPurgeJSONCompleted2);
                 }
                 while ((DocumentPurgeJSONCompleted1 != DocumentPurgeJSONCompleted2));
             }
             remove {
                 System.EventHandler<DocumentPurgeJSONCompletedEventArgs> DocumentPurgeJSONCompleted2;
-                System.EventHandler<DocumentPurgeJSONCompletedEventArgs> DocumentPurgeJSONCompleted1 = this.fi;
+                System.EventHandler<DocumentPurgeJSONCompletedEventArgs> DocumentPurgeJSONCompleted1 = this.documentPurgeJSONCompleted;
                 do {
                     DocumentPurgeJSONCompleted2 = DocumentPurgeJSONCompleted1;
                     System.EventHandler<DocumentPurgeJSONCompletedEventArgs> DocumentPurgeJSONCompleted3 = ((System.EventHandler<DocumentPurgeJSONCompletedEventArgs>)(System.Delegate.Remove(DocumentPurgeJSONCompleted2, value)));
-                    DocumentPurgeJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.fi, DocumentPurgeJSONCompleted3, DocumentPurgeJSONCompleted2);
+                    DocumentPurgeJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.documentPurgeJSONCompleted, DocumentPurgeJSONCompleted3, DocumentPurgeJSONCompleted2);
                 }
                 while ((DocumentPurgeJSONCompleted1 != DocumentPurgeJSONCompleted2));
             }
@@ -353,21 +353,21 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         public event System.EventHandler<DatabasePurgeDocumentsCompletedEventArgs> DatabasePurgeDocumentsCompleted {
             add {
                 System.EventHandler<DatabasePurgeDocumentsCompletedEventArgs> DatabasePurgeDocumentsCompleted2;
-                System.EventHandler<DatabasePurgeDocumentsCompletedEventArgs> DatabasePurgeDocumentsCompleted1 = this.fj;
+                System.EventHandler<DatabasePurgeDocumentsCompletedEventArgs> DatabasePurgeDocumentsCompleted1 = this.databasePurgeDocumentsCompleted;
                 do {
                     DatabasePurgeDocumentsCompleted2 = DatabasePurgeDocumentsCompleted1;
                     System.EventHandler<DatabasePurgeDocumentsCompletedEventArgs> DatabasePurgeDocumentsCompleted3 = ((System.EventHandler<DatabasePurgeDocumentsCompletedEventArgs>)(System.Delegate.Combine(DatabasePurgeDocumentsCompleted2, value)));
-                    DatabasePurgeDocumentsCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.fj, DatabasePurgeDocumentsCompleted3, DatabasePurgeDocumentsCompleted2);
+                    DatabasePurgeDocumentsCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.databasePurgeDocumentsCompleted, DatabasePurgeDocumentsCompleted3, DatabasePurgeDocumentsCompleted2);
                 }
                 while ((DatabasePurgeDocumentsCompleted1 != DatabasePurgeDocumentsCompleted2));
             }
             remove {
                 System.EventHandler<DatabasePurgeDocumentsCompletedEventArgs> DatabasePurgeDocumentsCompleted2;
-                System.EventHandler<DatabasePurgeDocumentsCompletedEventArgs> DatabasePurgeDocumentsCompleted1 = this.fj;
+                System.EventHandler<DatabasePurgeDocumentsCompletedEventArgs> DatabasePurgeDocumentsCompleted1 = this.databasePurgeDocumentsCompleted;
                 do {
                     DatabasePurgeDocumentsCompleted2 = DatabasePurgeDocumentsCompleted1;
                     System.EventHandler<DatabasePurgeDocumentsCompletedEventArgs> DatabasePurgeDocumentsCompleted3 = ((System.EventHandler<DatabasePurgeDocumentsCompletedEventArgs>)(System.Delegate.Remove(DatabasePurgeDocumentsCompleted2, value)));
-                    DatabasePurgeDocumentsCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.fj, DatabasePurgeDocumentsCompleted3, DatabasePurgeDocumentsCompleted2);
+                    DatabasePurgeDocumentsCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.databasePurgeDocumentsCompleted, DatabasePurgeDocumentsCompleted3, DatabasePurgeDocumentsCompleted2);
                 }
                 while ((DatabasePurgeDocumentsCompleted1 != DatabasePurgeDocumentsCompleted2));
             }
@@ -379,21 +379,21 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         public event System.EventHandler<DatabasePurgeDocumentsJSONCompletedEventArgs> DatabasePurgeDocumentsJSONCompleted {
             add {
                 System.EventHandler<DatabasePurgeDocumentsJSONCompletedEventArgs> DatabasePurgeDocumentsJSONCompleted2;
-                System.EventHandler<DatabasePurgeDocumentsJSONCompletedEventArgs> DatabasePurgeDocumentsJSONCompleted1 = this.fk;
+                System.EventHandler<DatabasePurgeDocumentsJSONCompletedEventArgs> DatabasePurgeDocumentsJSONCompleted1 = this.databasePurgeDocumentsJSONCompleted;
                 do {
                     DatabasePurgeDocumentsJSONCompleted2 = DatabasePurgeDocumentsJSONCompleted1;
                     System.EventHandler<DatabasePurgeDocumentsJSONCompletedEventArgs> DatabasePurgeDocumentsJSONCompleted3 = ((System.EventHandler<DatabasePurgeDocumentsJSONCompletedEventArgs>)(System.Delegate.Combine(DatabasePurgeDocumentsJSONCompleted2, value)));
-                    DatabasePurgeDocumentsJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.fk, DatabasePurgeDocumentsJSONCompleted3, DatabasePurgeDocumentsJSONCompleted2);
+                    DatabasePurgeDocumentsJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.databasePurgeDocumentsJSONCompleted, DatabasePurgeDocumentsJSONCompleted3, DatabasePurgeDocumentsJSONCompleted2);
                 }
                 while ((DatabasePurgeDocumentsJSONCompleted1 != DatabasePurgeDocumentsJSONCompleted2));
             }
             remove {
                 System.EventHandler<DatabasePurgeDocumentsJSONCompletedEventArgs> DatabasePurgeDocumentsJSONCompleted2;
-                System.EventHandler<DatabasePurgeDocumentsJSONCompletedEventArgs> DatabasePurgeDocumentsJSONCompleted1 = this.fk;
+                System.EventHandler<DatabasePurgeDocumentsJSONCompletedEventArgs> DatabasePurgeDocumentsJSONCompleted1 = this.databasePurgeDocumentsJSONCompleted;
                 do {
                     DatabasePurgeDocumentsJSONCompleted2 = DatabasePurgeDocumentsJSONCompleted1;
                     System.EventHandler<DatabasePurgeDocumentsJSONCompletedEventArgs> DatabasePurgeDocumentsJSONCompleted3 = ((System.EventHandler<DatabasePurgeDocumentsJSONCompletedEventArgs>)(System.Delegate.Remove(DatabasePurgeDocumentsJSONCompleted2, value)));
-                    DatabasePurgeDocumentsJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.fk, DatabasePurgeDocumentsJSONCompleted3, DatabasePurgeDocumentsJSONCompleted2);
+                    DatabasePurgeDocumentsJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.databasePurgeDocumentsJSONCompleted, DatabasePurgeDocumentsJSONCompleted3, DatabasePurgeDocumentsJSONCompleted2);
                 }
                 while ((DatabasePurgeDocumentsJSONCompleted1 != DatabasePurgeDocumentsJSONCompleted2));
             }
@@ -405,21 +405,21 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         public event System.EventHandler<DocumentFullTextIndexCompletedEventArgs> DocumentFullTextIndexCompleted {
             add {
                 System.EventHandler<DocumentFullTextIndexCompletedEventArgs> DocumentFullTextIndexCompleted2;
-                System.EventHandler<DocumentFullTextIndexCompletedEventArgs> DocumentFullTextIndexCompleted1 = this.fl;
+                System.EventHandler<DocumentFullTextIndexCompletedEventArgs> DocumentFullTextIndexCompleted1 = this.documentFullTextIndexCompleted;
                 do {
                     DocumentFullTextIndexCompleted2 = DocumentFullTextIndexCompleted1;
                     System.EventHandler<DocumentFullTextIndexCompletedEventArgs> DocumentFullTextIndexCompleted3 = ((System.EventHandler<DocumentFullTextIndexCompletedEventArgs>)(System.Delegate.Combine(DocumentFullTextIndexCompleted2, value)));
-                    DocumentFullTextIndexCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.fl, DocumentFullTextIndexCompleted3, DocumentFullTextIndexCompleted2);
+                    DocumentFullTextIndexCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.documentFullTextIndexCompleted, DocumentFullTextIndexCompleted3, DocumentFullTextIndexCompleted2);
                 }
                 while ((DocumentFullTextIndexCompleted1 != DocumentFullTextIndexCompleted2));
             }
             remove {
                 System.EventHandler<DocumentFullTextIndexCompletedEventArgs> DocumentFullTextIndexCompleted2;
-                System.EventHandler<DocumentFullTextIndexCompletedEventArgs> DocumentFullTextIndexCompleted1 = this.fl;
+                System.EventHandler<DocumentFullTextIndexCompletedEventArgs> DocumentFullTextIndexCompleted1 = this.documentFullTextIndexCompleted;
                 do {
                     DocumentFullTextIndexCompleted2 = DocumentFullTextIndexCompleted1;
                     System.EventHandler<DocumentFullTextIndexCompletedEventArgs> DocumentFullTextIndexCompleted3 = ((System.EventHandler<DocumentFullTextIndexCompletedEventArgs>)(System.Delegate.Remove(DocumentFullTextIndexCompleted2, value)));
-                    DocumentFullTextIndexCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.fl, DocumentFullTextIndexCompleted3, DocumentFullTextIndexCompleted2);
+                    DocumentFullTextIndexCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.documentFullTextIndexCompleted, DocumentFullTextIndexCompleted3, DocumentFullTextIndexCompleted2);
                 }
                 while ((DocumentFullTextIndexCompleted1 != DocumentFullTextIndexCompleted2));
             }
@@ -431,21 +431,21 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         public event System.EventHandler<DocumentFullTextIndexJSONCompletedEventArgs> DocumentFullTextIndexJSONCompleted {
             add {
                 System.EventHandler<DocumentFullTextIndexJSONCompletedEventArgs> DocumentFullTextIndexJSONCompleted2;
-                System.EventHandler<DocumentFullTextIndexJSONCompletedEventArgs> DocumentFullTextIndexJSONCompleted1 = this.fm;
+                System.EventHandler<DocumentFullTextIndexJSONCompletedEventArgs> DocumentFullTextIndexJSONCompleted1 = this.documentFullTextIndexJSONCompleted;
                 do {
                     DocumentFullTextIndexJSONCompleted2 = DocumentFullTextIndexJSONCompleted1;
                     System.EventHandler<DocumentFullTextIndexJSONCompletedEventArgs> DocumentFullTextIndexJSONCompleted3 = ((System.EventHandler<DocumentFullTextIndexJSONCompletedEventArgs>)(System.Delegate.Combine(DocumentFullTextIndexJSONCompleted2, value)));
-                    DocumentFullTextIndexJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.fm, DocumentFullTextIndexJSONCompleted3, DocumentFullTextIndexJSONCompleted2);
+                    DocumentFullTextIndexJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.documentFullTextIndexJSONCompleted, DocumentFullTextIndexJSONCompleted3, DocumentFullTextIndexJSONCompleted2);
                 }
                 while ((DocumentFullTextIndexJSONCompleted1 != DocumentFullTextIndexJSONCompleted2));
             }
             remove {
                 System.EventHandler<DocumentFullTextIndexJSONCompletedEventArgs> DocumentFullTextIndexJSONCompleted2;
-                System.EventHandler<DocumentFullTextIndexJSONCompletedEventArgs> DocumentFullTextIndexJSONCompleted1 = this.fm;
+                System.EventHandler<DocumentFullTextIndexJSONCompletedEventArgs> DocumentFullTextIndexJSONCompleted1 = this.documentFullTextIndexJSONCompleted;
                 do {
                     DocumentFullTextIndexJSONCompleted2 = DocumentFullTextIndexJSONCompleted1;
                     System.EventHandler<DocumentFullTextIndexJSONCompletedEventArgs> DocumentFullTextIndexJSONCompleted3 = ((System.EventHandler<DocumentFullTextIndexJSONCompletedEventArgs>)(System.Delegate.Remove(DocumentFullTextIndexJSONCompleted2, value)));
-                    DocumentFullTextIndexJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.fm, DocumentFullTextIndexJSONCompleted3, DocumentFullTextIndexJSONCompleted2);
+                    DocumentFullTextIndexJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.documentFullTextIndexJSONCompleted, DocumentFullTextIndexJSONCompleted3, DocumentFullTextIndexJSONCompleted2);
                 }
                 while ((DocumentFullTextIndexJSONCompleted1 != DocumentFullTextIndexJSONCompleted2));
             }
@@ -457,21 +457,21 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         public event System.EventHandler<DocumentOCRZoneCompletedEventArgs> DocumentOCRZoneCompleted {
             add {
                 System.EventHandler<DocumentOCRZoneCompletedEventArgs> DocumentOCRZoneCompleted2;
-                System.EventHandler<DocumentOCRZoneCompletedEventArgs> DocumentOCRZoneCompleted1 = this.fn;
+                System.EventHandler<DocumentOCRZoneCompletedEventArgs> DocumentOCRZoneCompleted1 = this.documentOCRZoneCompleted;
                 do {
                     DocumentOCRZoneCompleted2 = DocumentOCRZoneCompleted1;
                     System.EventHandler<DocumentOCRZoneCompletedEventArgs> DocumentOCRZoneCompleted3 = ((System.EventHandler<DocumentOCRZoneCompletedEventArgs>)(System.Delegate.Combine(DocumentOCRZoneCompleted2, value)));
-                    DocumentOCRZoneCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.fn, DocumentOCRZoneCompleted3, DocumentOCRZoneCompleted2);
+                    DocumentOCRZoneCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.documentOCRZoneCompleted, DocumentOCRZoneCompleted3, DocumentOCRZoneCompleted2);
                 }
                 while ((DocumentOCRZoneCompleted1 != DocumentOCRZoneCompleted2));
             }
             remove {
                 System.EventHandler<DocumentOCRZoneCompletedEventArgs> DocumentOCRZoneCompleted2;
-                System.EventHandler<DocumentOCRZoneCompletedEventArgs> DocumentOCRZoneCompleted1 = this.fn;
+                System.EventHandler<DocumentOCRZoneCompletedEventArgs> DocumentOCRZoneCompleted1 = this.documentOCRZoneCompleted;
                 do {
                     DocumentOCRZoneCompleted2 = DocumentOCRZoneCompleted1;
                     System.EventHandler<DocumentOCRZoneCompletedEventArgs> DocumentOCRZoneCompleted3 = ((System.EventHandler<DocumentOCRZoneCompletedEventArgs>)(System.Delegate.Remove(DocumentOCRZoneCompleted2, value)));
-                    DocumentOCRZoneCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.fn, DocumentOCRZoneCompleted3, DocumentOCRZoneCompleted2);
+                    DocumentOCRZoneCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.documentOCRZoneCompleted, DocumentOCRZoneCompleted3, DocumentOCRZoneCompleted2);
                 }
                 while ((DocumentOCRZoneCompleted1 != DocumentOCRZoneCompleted2));
             }
@@ -483,21 +483,21 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         public event System.EventHandler<DocumentOCRZoneJSONCompletedEventArgs> DocumentOCRZoneJSONCompleted {
             add {
                 System.EventHandler<DocumentOCRZoneJSONCompletedEventArgs> DocumentOCRZoneJSONCompleted2;
-                System.EventHandler<DocumentOCRZoneJSONCompletedEventArgs> DocumentOCRZoneJSONCompleted1 = this.fo;
+                System.EventHandler<DocumentOCRZoneJSONCompletedEventArgs> DocumentOCRZoneJSONCompleted1 = this.documentOCRZoneJSONCompleted;
                 do {
                     DocumentOCRZoneJSONCompleted2 = DocumentOCRZoneJSONCompleted1;
                     System.EventHandler<DocumentOCRZoneJSONCompletedEventArgs> DocumentOCRZoneJSONCompleted3 = ((System.EventHandler<DocumentOCRZoneJSONCompletedEventArgs>)(System.Delegate.Combine(DocumentOCRZoneJSONCompleted2, value)));
-                    DocumentOCRZoneJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.fo, DocumentOCRZoneJSONCompleted3, DocumentOCRZoneJSONCompleted2);
+                    DocumentOCRZoneJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.documentOCRZoneJSONCompleted, DocumentOCRZoneJSONCompleted3, DocumentOCRZoneJSONCompleted2);
                 }
                 while ((DocumentOCRZoneJSONCompleted1 != DocumentOCRZoneJSONCompleted2));
             }
             remove {
                 System.EventHandler<DocumentOCRZoneJSONCompletedEventArgs> DocumentOCRZoneJSONCompleted2;
-                System.EventHandler<DocumentOCRZoneJSONCompletedEventArgs> DocumentOCRZoneJSONCompleted1 = this.fo;
+                System.EventHandler<DocumentOCRZoneJSONCompletedEventArgs> DocumentOCRZoneJSONCompleted1 = this.documentOCRZoneJSONCompleted;
                 do {
                     DocumentOCRZoneJSONCompleted2 = DocumentOCRZoneJSONCompleted1;
                     System.EventHandler<DocumentOCRZoneJSONCompletedEventArgs> DocumentOCRZoneJSONCompleted3 = ((System.EventHandler<DocumentOCRZoneJSONCompletedEventArgs>)(System.Delegate.Remove(DocumentOCRZoneJSONCompleted2, value)));
-                    DocumentOCRZoneJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.fo, DocumentOCRZoneJSONCompleted3, DocumentOCRZoneJSONCompleted2);
+                    DocumentOCRZoneJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.documentOCRZoneJSONCompleted, DocumentOCRZoneJSONCompleted3, DocumentOCRZoneJSONCompleted2);
                 }
                 while ((DocumentOCRZoneJSONCompleted1 != DocumentOCRZoneJSONCompleted2));
             }
@@ -509,21 +509,21 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         public event System.EventHandler<DocumentFullPageOCRCompletedEventArgs> DocumentFullPageOCRCompleted {
             add {
                 System.EventHandler<DocumentFullPageOCRCompletedEventArgs> DocumentFullPageOCRCompleted2;
-                System.EventHandler<DocumentFullPageOCRCompletedEventArgs> DocumentFullPageOCRCompleted1 = this.fp;
+                System.EventHandler<DocumentFullPageOCRCompletedEventArgs> DocumentFullPageOCRCompleted1 = this.documentFullPageOCRCompleted;
                 do {
                     DocumentFullPageOCRCompleted2 = DocumentFullPageOCRCompleted1;
                     System.EventHandler<DocumentFullPageOCRCompletedEventArgs> DocumentFullPageOCRCompleted3 = ((System.EventHandler<DocumentFullPageOCRCompletedEventArgs>)(System.Delegate.Combine(DocumentFullPageOCRCompleted2, value)));
-                    DocumentFullPageOCRCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.fp, DocumentFullPageOCRCompleted3, DocumentFullPageOCRCompleted2);
+                    DocumentFullPageOCRCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.documentFullPageOCRCompleted, DocumentFullPageOCRCompleted3, DocumentFullPageOCRCompleted2);
                 }
                 while ((DocumentFullPageOCRCompleted1 != DocumentFullPageOCRCompleted2));
             }
             remove {
                 System.EventHandler<DocumentFullPageOCRCompletedEventArgs> DocumentFullPageOCRCompleted2;
-                System.EventHandler<DocumentFullPageOCRCompletedEventArgs> DocumentFullPageOCRCompleted1 = this.fp;
+                System.EventHandler<DocumentFullPageOCRCompletedEventArgs> DocumentFullPageOCRCompleted1 = this.documentFullPageOCRCompleted;
                 do {
                     DocumentFullPageOCRCompleted2 = DocumentFullPageOCRCompleted1;
                     System.EventHandler<DocumentFullPageOCRCompletedEventArgs> DocumentFullPageOCRCompleted3 = ((System.EventHandler<DocumentFullPageOCRCompletedEventArgs>)(System.Delegate.Remove(DocumentFullPageOCRCompleted2, value)));
-                    DocumentFullPageOCRCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.fp, DocumentFullPageOCRCompleted3, DocumentFullPageOCRCompleted2);
+                    DocumentFullPageOCRCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.documentFullPageOCRCompleted, DocumentFullPageOCRCompleted3, DocumentFullPageOCRCompleted2);
                 }
                 while ((DocumentFullPageOCRCompleted1 != DocumentFullPageOCRCompleted2));
             }
@@ -535,21 +535,21 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         public event System.EventHandler<DocumentFullPageOCRJSONCompletedEventArgs> DocumentFullPageOCRJSONCompleted {
             add {
                 System.EventHandler<DocumentFullPageOCRJSONCompletedEventArgs> DocumentFullPageOCRJSONCompleted2;
-                System.EventHandler<DocumentFullPageOCRJSONCompletedEventArgs> DocumentFullPageOCRJSONCompleted1 = this.fq;
+                System.EventHandler<DocumentFullPageOCRJSONCompletedEventArgs> DocumentFullPageOCRJSONCompleted1 = this.documentFullPageOCRJSONCompleted;
                 do {
                     DocumentFullPageOCRJSONCompleted2 = DocumentFullPageOCRJSONCompleted1;
                     System.EventHandler<DocumentFullPageOCRJSONCompletedEventArgs> DocumentFullPageOCRJSONCompleted3 = ((System.EventHandler<DocumentFullPageOCRJSONCompletedEventArgs>)(System.Delegate.Combine(DocumentFullPageOCRJSONCompleted2, value)));
-                    DocumentFullPageOCRJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.fq, DocumentFullPageOCRJSONCompleted3, DocumentFullPageOCRJSONCompleted2);
+                    DocumentFullPageOCRJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.documentFullPageOCRJSONCompleted, DocumentFullPageOCRJSONCompleted3, DocumentFullPageOCRJSONCompleted2);
                 }
                 while ((DocumentFullPageOCRJSONCompleted1 != DocumentFullPageOCRJSONCompleted2));
             }
             remove {
                 System.EventHandler<DocumentFullPageOCRJSONCompletedEventArgs> DocumentFullPageOCRJSONCompleted2;
-                System.EventHandler<DocumentFullPageOCRJSONCompletedEventArgs> DocumentFullPageOCRJSONCompleted1 = this.fq;
+                System.EventHandler<DocumentFullPageOCRJSONCompletedEventArgs> DocumentFullPageOCRJSONCompleted1 = this.documentFullPageOCRJSONCompleted;
                 do {
                     DocumentFullPageOCRJSONCompleted2 = DocumentFullPageOCRJSONCompleted1;
                     System.EventHandler<DocumentFullPageOCRJSONCompletedEventArgs> DocumentFullPageOCRJSONCompleted3 = ((System.EventHandler<DocumentFullPageOCRJSONCompletedEventArgs>)(System.Delegate.Remove(DocumentFullPageOCRJSONCompleted2, value)));
-                    DocumentFullPageOCRJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.fq, DocumentFullPageOCRJSONCompleted3, DocumentFullPageOCRJSONCompleted2);
+                    DocumentFullPageOCRJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.documentFullPageOCRJSONCompleted, DocumentFullPageOCRJSONCompleted3, DocumentFullPageOCRJSONCompleted2);
                 }
                 while ((DocumentFullPageOCRJSONCompleted1 != DocumentFullPageOCRJSONCompleted2));
             }
@@ -561,21 +561,21 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         public event System.EventHandler<DocumentDuplicateCompletedEventArgs> DocumentDuplicateCompleted {
             add {
                 System.EventHandler<DocumentDuplicateCompletedEventArgs> DocumentDuplicateCompleted2;
-                System.EventHandler<DocumentDuplicateCompletedEventArgs> DocumentDuplicateCompleted1 = this.fr;
+                System.EventHandler<DocumentDuplicateCompletedEventArgs> DocumentDuplicateCompleted1 = this.documentDuplicateCompleted;
                 do {
                     DocumentDuplicateCompleted2 = DocumentDuplicateCompleted1;
                     System.EventHandler<DocumentDuplicateCompletedEventArgs> DocumentDuplicateCompleted3 = ((System.EventHandler<DocumentDuplicateCompletedEventArgs>)(System.Delegate.Combine(DocumentDuplicateCompleted2, value)));
-                    DocumentDuplicateCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.fr, DocumentDuplicateCompleted3, DocumentDuplicateCompleted2);
+                    DocumentDuplicateCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.documentDuplicateCompleted, DocumentDuplicateCompleted3, DocumentDuplicateCompleted2);
                 }
                 while ((DocumentDuplicateCompleted1 != DocumentDuplicateCompleted2));
             }
             remove {
                 System.EventHandler<DocumentDuplicateCompletedEventArgs> DocumentDuplicateCompleted2;
-                System.EventHandler<DocumentDuplicateCompletedEventArgs> DocumentDuplicateCompleted1 = this.fr;
+                System.EventHandler<DocumentDuplicateCompletedEventArgs> DocumentDuplicateCompleted1 = this.documentDuplicateCompleted;
                 do {
                     DocumentDuplicateCompleted2 = DocumentDuplicateCompleted1;
                     System.EventHandler<DocumentDuplicateCompletedEventArgs> DocumentDuplicateCompleted3 = ((System.EventHandler<DocumentDuplicateCompletedEventArgs>)(System.Delegate.Remove(DocumentDuplicateCompleted2, value)));
-                    DocumentDuplicateCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.fr, DocumentDuplicateCompleted3, DocumentDuplicateCompleted2);
+                    DocumentDuplicateCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.documentDuplicateCompleted, DocumentDuplicateCompleted3, DocumentDuplicateCompleted2);
                 }
                 while ((DocumentDuplicateCompleted1 != DocumentDuplicateCompleted2));
             }
@@ -587,21 +587,21 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         public event System.EventHandler<DocumentDuplicateJSONCompletedEventArgs> DocumentDuplicateJSONCompleted {
             add {
                 System.EventHandler<DocumentDuplicateJSONCompletedEventArgs> DocumentDuplicateJSONCompleted2;
-                System.EventHandler<DocumentDuplicateJSONCompletedEventArgs> DocumentDuplicateJSONCompleted1 = this.fs;
+                System.EventHandler<DocumentDuplicateJSONCompletedEventArgs> DocumentDuplicateJSONCompleted1 = this.documentDuplicateJSONCompleted;
                 do {
                     DocumentDuplicateJSONCompleted2 = DocumentDuplicateJSONCompleted1;
                     System.EventHandler<DocumentDuplicateJSONCompletedEventArgs> DocumentDuplicateJSONCompleted3 = ((System.EventHandler<DocumentDuplicateJSONCompletedEventArgs>)(System.Delegate.Combine(DocumentDuplicateJSONCompleted2, value)));
-                    DocumentDuplicateJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.fs, DocumentDuplicateJSONCompleted3, DocumentDuplicateJSONCompleted2);
+                    DocumentDuplicateJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.documentDuplicateJSONCompleted, DocumentDuplicateJSONCompleted3, DocumentDuplicateJSONCompleted2);
                 }
                 while ((DocumentDuplicateJSONCompleted1 != DocumentDuplicateJSONCompleted2));
             }
             remove {
                 System.EventHandler<DocumentDuplicateJSONCompletedEventArgs> DocumentDuplicateJSONCompleted2;
-                System.EventHandler<DocumentDuplicateJSONCompletedEventArgs> DocumentDuplicateJSONCompleted1 = this.fs;
+                System.EventHandler<DocumentDuplicateJSONCompletedEventArgs> DocumentDuplicateJSONCompleted1 = this.documentDuplicateJSONCompleted;
                 do {
                     DocumentDuplicateJSONCompleted2 = DocumentDuplicateJSONCompleted1;
                     System.EventHandler<DocumentDuplicateJSONCompletedEventArgs> DocumentDuplicateJSONCompleted3 = ((System.EventHandler<DocumentDuplicateJSONCompletedEventArgs>)(System.Delegate.Remove(DocumentDuplicateJSONCompleted2, value)));
-                    DocumentDuplicateJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.fs, DocumentDuplicateJSONCompleted3, DocumentDuplicateJSONCompleted2);
+                    DocumentDuplicateJSONCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.documentDuplicateJSONCompleted, DocumentDuplicateJSONCompleted3, DocumentDuplicateJSONCompleted2);
                 }
                 while ((DocumentDuplicateJSONCompleted1 != DocumentDuplicateJSONCompleted2));
             }
@@ -613,11 +613,11 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         public event System.EventHandler<DocumentBurstCompletedEventArgs> DocumentBurstCompleted {
             add {
                 System.EventHandler<DocumentBurstCompletedEventArgs> DocumentBurstCompleted2;
-                System.EventHandler<DocumentBurstCompletedEventArgs> DocumentBurstCompleted1 = this.ft;
+                System.EventHandler<DocumentBurstCompletedEventArgs> DocumentBurstCompleted1 = this.documentBurstCompleted;
                 do {
                     DocumentBurstCompleted2 = DocumentBurstCompleted1;
                     System.EventHandler<DocumentBurstCompletedEventArgs> DocumentBurstCompleted3 = ((System.EventHandler<DocumentBurstCompletedEventArgs>)(System.Delegate.Combine(DocumentBurstCompleted2, value)));
-                    DocumentBurstCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.ft, DocumentBurstCompleted3, DocumentBurstCompleted2);
+                    DocumentBurstCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.documentBurstCompleted, DocumentBurstCompleted3, DocumentBurstCompleted2);
                 }
                 while ((DocumentBurstCompleted1 != DocumentBurstCompleted2));
             }
@@ -626,11 +626,11 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
             // was added.
             remove {
                 System.EventHandler<DocumentBurstCompletedEventArgs> DocumentBurstCompleted2;
-                System.EventHandler<DocumentBurstCompletedEventArgs> DocumentBurstCompleted1 = this.ft;
+                System.EventHandler<DocumentBurstCompletedEventArgs> DocumentBurstCompleted1 = this.documentBurstCompleted;
                 do {
                     DocumentBurstCompleted2 = DocumentBurstCompleted1;
                     System.EventHandler<DocumentBurstCompletedEventArgs> DocumentBurstCompleted3 = ((System.EventHandler<DocumentBurstCompletedEventArgs>)(System.Delegate.Remove(DocumentBurstCompleted2, value)));
-                    DocumentBurstCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.ft, DocumentBurstCompleted3, DocumentBurstCompleted2);
+                    DocumentBurstCompleted1 = System.Threading.Interlocked.CompareExchange(ref this.documentBurstCompleted, DocumentBurstCompleted3, DocumentBurstCompleted2);
                 }
                 while ((DocumentBurstCompleted1 != DocumentBurstCompleted2));
             }

@@ -21,7 +21,7 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 // Take one snapshot of the field first. The combined delegate is built from this
                 // snapshot, not from a fresh read, so the compare below can tell whether another
                 // thread changed the field in the meantime.
-                System.EventHandler<SimpleQueryRunByTypeCompletedEventArgs> inverseEvent = this.hj;
+                System.EventHandler<SimpleQueryRunByTypeCompletedEventArgs> inverseEvent = this.simpleQueryRunByTypeCompleted;
                 System.EventHandler<SimpleQueryRunByTypeCompletedEventArgs> priorEvent;
                 do {
                     // Keep the value this attempt is based on. CompareExchange returns the field's
@@ -37,14 +37,14 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                     // write is skipped, and the current value is returned to seed the next try.
                     // Without this check, two threads adding at once could both combine with the
                     // same old list, and the later write would drop the earlier handler.
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.hj, combinedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.simpleQueryRunByTypeCompleted, combinedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
             // Removal mirrors the add accessor. It retries until the field is swapped from the
             // exact list the removal was computed from, so a concurrent add is never undone.
             remove {
-                System.EventHandler<SimpleQueryRunByTypeCompletedEventArgs> inverseEvent = this.hj;
+                System.EventHandler<SimpleQueryRunByTypeCompletedEventArgs> inverseEvent = this.simpleQueryRunByTypeCompleted;
                 System.EventHandler<SimpleQueryRunByTypeCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
@@ -57,7 +57,7 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                     // leaves the field untouched and the loop repeats with the newer list. Because
                     // Remove returns the same instance when nothing matched, a no-op removal still
                     // succeeds on the first pass.
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.hj, removedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.simpleQueryRunByTypeCompleted, removedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
@@ -69,7 +69,7 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         /// </summary>
         public event System.EventHandler<SimpleQueryRunByTypeJSONCompletedEventArgs> SimpleQueryRunByTypeJSONCompleted {
             add {
-                System.EventHandler<SimpleQueryRunByTypeJSONCompletedEventArgs> inverseEvent = this.hk;
+                System.EventHandler<SimpleQueryRunByTypeJSONCompletedEventArgs> inverseEvent = this.simpleQueryRunByTypeJSONCompleted;
                 System.EventHandler<SimpleQueryRunByTypeJSONCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
@@ -79,17 +79,17 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
 					System.EventHandler<SimpleQueryRunByTypeJSONCompletedEventArgs> combinedEvent = ((System.EventHandler<SimpleQueryRunByTypeJSONCompletedEventArgs>)(System.Delegate.Combine(inverseEvent, value)));
                     // Reference comparison is all that is needed. Any concurrent change stores a
                     // new delegate instance, because Combine and Remove never mutate in place.
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.hk, combinedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.simpleQueryRunByTypeJSONCompleted, combinedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
             remove {
-                System.EventHandler<SimpleQueryRunByTypeJSONCompletedEventArgs> inverseEvent = this.hk;
+                System.EventHandler<SimpleQueryRunByTypeJSONCompletedEventArgs> inverseEvent = this.simpleQueryRunByTypeJSONCompleted;
                 System.EventHandler<SimpleQueryRunByTypeJSONCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<SimpleQueryRunByTypeJSONCompletedEventArgs> removedEvent = ((System.EventHandler<SimpleQueryRunByTypeJSONCompletedEventArgs>)(System.Delegate.Remove(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.hk, removedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.simpleQueryRunByTypeJSONCompleted, removedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
@@ -101,24 +101,24 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         /// </summary>
         public event System.EventHandler<PickListValidateDataCompletedEventArgs> PickListValidateDataCompleted {
             add {
-                System.EventHandler<PickListValidateDataCompletedEventArgs> inverseEvent = this.hl;
+                System.EventHandler<PickListValidateDataCompletedEventArgs> inverseEvent = this.pickListValidateDataCompleted;
                 System.EventHandler<PickListValidateDataCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					// The order matters: the snapshot comes first and the new handler is appended
 					// after it. Handlers therefore run in the order they were subscribed.
 					System.EventHandler<PickListValidateDataCompletedEventArgs> combinedEvent = ((System.EventHandler<PickListValidateDataCompletedEventArgs>)(System.Delegate.Combine(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.hl, combinedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.pickListValidateDataCompleted, combinedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
             remove {
-                System.EventHandler<PickListValidateDataCompletedEventArgs> inverseEvent = this.hl;
+                System.EventHandler<PickListValidateDataCompletedEventArgs> inverseEvent = this.pickListValidateDataCompleted;
                 System.EventHandler<PickListValidateDataCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<PickListValidateDataCompletedEventArgs> removedEvent = ((System.EventHandler<PickListValidateDataCompletedEventArgs>)(System.Delegate.Remove(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.hl, removedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.pickListValidateDataCompleted, removedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
@@ -126,22 +126,22 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         
         public event System.EventHandler<PickListValidateDataJSONCompletedEventArgs> PickListValidateDataJSONCompleted {
             add {
-                System.EventHandler<PickListValidateDataJSONCompletedEventArgs> inverseEvent = this.hm;
+                System.EventHandler<PickListValidateDataJSONCompletedEventArgs> inverseEvent = this.pickListValidateDataJSONCompleted;
                 System.EventHandler<PickListValidateDataJSONCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<PickListValidateDataJSONCompletedEventArgs> combinedEvent = ((System.EventHandler<PickListValidateDataJSONCompletedEventArgs>)(System.Delegate.Combine(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.hm, combinedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.pickListValidateDataJSONCompleted, combinedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
             remove {
-                System.EventHandler<PickListValidateDataJSONCompletedEventArgs> inverseEvent = this.hm;
+                System.EventHandler<PickListValidateDataJSONCompletedEventArgs> inverseEvent = this.pickListValidateDataJSONCompleted;
                 System.EventHandler<PickListValidateDataJSONCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<PickListValidateDataJSONCompletedEventArgs> removedEvent = ((System.EventHandler<PickListValidateDataJSONCompletedEventArgs>)(System.Delegate.Remove(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.hm, removedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.pickListValidateDataJSONCompleted, removedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
@@ -154,24 +154,24 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         /// </summary>
         public event System.EventHandler<FolderCreateCompletedEventArgs> FolderCreateCompleted {
             add {
-                System.EventHandler<FolderCreateCompletedEventArgs> inverseEvent = this.hn;
+                System.EventHandler<FolderCreateCompletedEventArgs> inverseEvent = this.folderCreateCompleted;
                 System.EventHandler<FolderCreateCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<FolderCreateCompletedEventArgs> combinedEvent = ((System.EventHandler<FolderCreateCompletedEventArgs>)(System.Delegate.Combine(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.hn, combinedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.folderCreateCompleted, combinedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
             // Unsubscribing with a delegate built from the same method and target still matches,
             // because delegate equality compares method and target, not the instance.
             remove {
-                System.EventHandler<FolderCreateCompletedEventArgs> inverseEvent = this.hn;
+                System.EventHandler<FolderCreateCompletedEventArgs> inverseEvent = this.folderCreateCompleted;
                 System.EventHandler<FolderCreateCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<FolderCreateCompletedEventArgs> removedEvent = ((System.EventHandler<FolderCreateCompletedEventArgs>)(System.Delegate.Remove(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.hn, removedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.folderCreateCompleted, removedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
@@ -179,22 +179,22 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         
         public event System.EventHandler<FolderCreateJSONCompletedEventArgs> FolderCreateJSONCompleted {
             add {
-                System.EventHandler<FolderCreateJSONCompletedEventArgs> inverseEvent = this.ho;
+                System.EventHandler<FolderCreateJSONCompletedEventArgs> inverseEvent = this.folderCreateJSONCompleted;
                 System.EventHandler<FolderCreateJSONCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<FolderCreateJSONCompletedEventArgs> combinedEvent = ((System.EventHandler<FolderCreateJSONCompletedEventArgs>)(System.Delegate.Combine(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.ho, combinedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.folderCreateJSONCompleted, combinedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
             remove {
-                System.EventHandler<FolderCreateJSONCompletedEventArgs> inverseEvent = this.ho;
+                System.EventHandler<FolderCreateJSONCompletedEventArgs> inverseEvent = this.folderCreateJSONCompleted;
                 System.EventHandler<FolderCreateJSONCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<FolderCreateJSONCompletedEventArgs> removedEvent = ((System.EventHandler<FolderCreateJSONCompletedEventArgs>)(System.Delegate.Remove(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.ho, removedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.folderCreateJSONCompleted, removedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
@@ -202,22 +202,22 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         
         public event System.EventHandler<FolderUpdateCompletedEventArgs> FolderUpdateCompleted {
             add {
-                System.EventHandler<FolderUpdateCompletedEventArgs> inverseEvent = this.hp;
+                System.EventHandler<FolderUpdateCompletedEventArgs> inverseEvent = this.folderUpdateCompleted;
                 System.EventHandler<FolderUpdateCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<FolderUpdateCompletedEventArgs> combinedEvent = ((System.EventHandler<FolderUpdateCompletedEventArgs>)(System.Delegate.Combine(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.hp, combinedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.folderUpdateCompleted, combinedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
             remove {
-                System.EventHandler<FolderUpdateCompletedEventArgs> inverseEvent = this.hp;
+                System.EventHandler<FolderUpdateCompletedEventArgs> inverseEvent = this.folderUpdateCompleted;
                 System.EventHandler<FolderUpdateCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<FolderUpdateCompletedEventArgs> removedEvent = ((System.EventHandler<FolderUpdateCompletedEventArgs>)(System.Delegate.Remove(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.hp, removedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.folderUpdateCompleted, removedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
@@ -225,22 +225,22 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         
         public event System.EventHandler<FolderUpdateJSONCompletedEventArgs> FolderUpdateJSONCompleted {
             add {
-                System.EventHandler<FolderUpdateJSONCompletedEventArgs> inverseEvent = this.hq;
+                System.EventHandler<FolderUpdateJSONCompletedEventArgs> inverseEvent = this.folderUpdateJSONCompleted;
                 System.EventHandler<FolderUpdateJSONCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<FolderUpdateJSONCompletedEventArgs> combinedEvent = ((System.EventHandler<FolderUpdateJSONCompletedEventArgs>)(System.Delegate.Combine(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.hq, combinedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.folderUpdateJSONCompleted, combinedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
             remove {
-                System.EventHandler<FolderUpdateJSONCompletedEventArgs> inverseEvent = this.hq;
+                System.EventHandler<FolderUpdateJSONCompletedEventArgs> inverseEvent = this.folderUpdateJSONCompleted;
                 System.EventHandler<FolderUpdateJSONCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<FolderUpdateJSONCompletedEventArgs> removedEvent = ((System.EventHandler<FolderUpdateJSONCompletedEventArgs>)(System.Delegate.Remove(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.hq, removedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.folderUpdateJSONCompleted, removedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
@@ -248,22 +248,22 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         
         public event System.EventHandler<FolderDeleteCompletedEventArgs> FolderDeleteCompleted {
             add {
-                System.EventHandler<FolderDeleteCompletedEventArgs> inverseEvent = this.hr;
+                System.EventHandler<FolderDeleteCompletedEventArgs> inverseEvent = this.folderDeleteCompleted;
                 System.EventHandler<FolderDeleteCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<FolderDeleteCompletedEventArgs> combinedEvent = ((System.EventHandler<FolderDeleteCompletedEventArgs>)(System.Delegate.Combine(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.hr, combinedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.folderDeleteCompleted, combinedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
             remove {
-                System.EventHandler<FolderDeleteCompletedEventArgs> inverseEvent = this.hr;
+                System.EventHandler<FolderDeleteCompletedEventArgs> inverseEvent = this.folderDeleteCompleted;
                 System.EventHandler<FolderDeleteCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<FolderDeleteCompletedEventArgs> removedEvent = ((System.EventHandler<FolderDeleteCompletedEventArgs>)(System.Delegate.Remove(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.hr, removedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.folderDeleteCompleted, removedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
@@ -271,22 +271,22 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         
         public event System.EventHandler<FolderDeleteJSONCompletedEventArgs> FolderDeleteJSONCompleted {
             add {
-                System.EventHandler<FolderDeleteJSONCompletedEventArgs> inverseEvent = this.hs;
+                System.EventHandler<FolderDeleteJSONCompletedEventArgs> inverseEvent = this.folderDeleteJSONCompleted;
                 System.EventHandler<FolderDeleteJSONCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<FolderDeleteJSONCompletedEventArgs> combinedEvent = ((System.EventHandler<FolderDeleteJSONCompletedEventArgs>)(System.Delegate.Combine(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.hs, combinedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.folderDeleteJSONCompleted, combinedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
             remove {
-                System.EventHandler<FolderDeleteJSONCompletedEventArgs> inverseEvent = this.hs;
+                System.EventHandler<FolderDeleteJSONCompletedEventArgs> inverseEvent = this.folderDeleteJSONCompleted;
                 System.EventHandler<FolderDeleteJSONCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<FolderDeleteJSONCompletedEventArgs> removedEvent = ((System.EventHandler<FolderDeleteJSONCompletedEventArgs>)(System.Delegate.Remove(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.hs, removedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.folderDeleteJSONCompleted, removedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
@@ -298,7 +298,7 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> FolderFTReindexCompleted {
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inverseEvent = this.ht;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inverseEvent = this.folderFTReindexCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
@@ -306,17 +306,17 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                     // The loop condition compares the value returned by CompareExchange, not a
                     // re-read of the field. A re-read could see a value written after our own
                     // store and cause a needless extra pass.
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.ht, combinedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.folderFTReindexCompleted, combinedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inverseEvent = this.ht;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inverseEvent = this.folderFTReindexCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> removedEvent = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.ht, removedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.folderFTReindexCompleted, removedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
@@ -328,22 +328,22 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> FolderFTReindexJSONCompleted {
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inverseEvent = this.hu;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inverseEvent = this.folderFTReindexJSONCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> combinedEvent = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.hu, combinedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.folderFTReindexJSONCompleted, combinedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inverseEvent = this.hu;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inverseEvent = this.folderFTReindexJSONCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> removedEvent = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.hu, removedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.folderFTReindexJSONCompleted, removedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
@@ -355,22 +355,22 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         /// </summary>
         public event System.EventHandler<FolderPurgeCompletedEventArgs> FolderPurgeCompleted {
             add {
-                System.EventHandler<FolderPurgeCompletedEventArgs> inverseEvent = this.hv;
+                System.EventHandler<FolderPurgeCompletedEventArgs> inverseEvent = this.folderPurgeCompleted;
                 System.EventHandler<FolderPurgeCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<FolderPurgeCompletedEventArgs> combinedEvent = ((System.EventHandler<FolderPurgeCompletedEventArgs>)(System.Delegate.Combine(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.hv, combinedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.folderPurgeCompleted, combinedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
             remove {
-                System.EventHandler<FolderPurgeCompletedEventArgs> inverseEvent = this.hv;
+                System.EventHandler<FolderPurgeCompletedEventArgs> inverseEvent = this.folderPurgeCompleted;
                 System.EventHandler<FolderPurgeCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<FolderPurgeCompletedEventArgs> removedEvent = ((System.EventHandler<FolderPurgeCompletedEventArgs>)(System.Delegate.Remove(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.hv, removedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.folderPurgeCompleted, removedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
@@ -378,22 +378,22 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         
         public event System.EventHandler<FolderPurgeJSONCompletedEventArgs> FolderPurgeJSONCompleted {
             add {
-                System.EventHandler<FolderPurgeJSONCompletedEventArgs> inverseEvent = this.hw;
+                System.EventHandler<FolderPurgeJSONCompletedEventArgs> inverseEvent = this.folderPurgeJSONCompleted;
                 System.EventHandler<FolderPurgeJSONCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<FolderPurgeJSONCompletedEventArgs> combinedEvent = ((System.EventHandler<FolderPurgeJSONCompletedEventArgs>)(System.Delegate.Combine(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.hw, combinedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.folderPurgeJSONCompleted, combinedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
             remove {
-                System.EventHandler<FolderPurgeJSONCompletedEventArgs> inverseEvent = this.hw;
+                System.EventHandler<FolderPurgeJSONCompletedEventArgs> inverseEvent = this.folderPurgeJSONCompleted;
                 System.EventHandler<FolderPurgeJSONCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<FolderPurgeJSONCompletedEventArgs> removedEvent = ((System.EventHandler<FolderPurgeJSONCompletedEventArgs>)(System.Delegate.Remove(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.hw, removedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.folderPurgeJSONCompleted, removedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
@@ -405,12 +405,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         /// </summary>
         public event System.EventHandler<OutputDocumentCompletedEventArgs> OutputDocumentCompleted {
             add {
-                System.EventHandler<OutputDocumentCompletedEventArgs> inverseEvent = this.hx;
+                System.EventHandler<OutputDocumentCompletedEventArgs> inverseEvent = this.outputDocumentCompleted;
                 System.EventHandler<OutputDocumentCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<OutputDocumentCompletedEventArgs> combinedEvent = ((System.EventHandler<OutputDocumentCompletedEventArgs>)(System.Delegate.Combine(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.hx, combinedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.outputDocumentCompleted, combinedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
@@ -418,12 +418,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
             // raiser that took its snapshot before the swap keeps invoking the old, unchanged
             // list.
             remove {
-                System.EventHandler<OutputDocumentCompletedEventArgs> inverseEvent = this.hx;
+                System.EventHandler<OutputDocumentCompletedEventArgs> inverseEvent = this.outputDocumentCompleted;
                 System.EventHandler<OutputDocumentCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<OutputDocumentCompletedEventArgs> removedEvent = ((System.EventHandler<OutputDocumentCompletedEventArgs>)(System.Delegate.Remove(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.hx, removedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.outputDocumentCompleted, removedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
@@ -431,22 +431,22 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         
         public event System.EventHandler<OutputDocumentJSONCompletedEventArgs> OutputDocumentJSONCompleted {
             add {
-                System.EventHandler<OutputDocumentJSONCompletedEventArgs> inverseEvent = this.hy;
+                System.EventHandler<OutputDocumentJSONCompletedEventArgs> inverseEvent = this.outputDocumentJSONCompleted;
                 System.EventHandler<OutputDocumentJSONCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<OutputDocumentJSONCompletedEventArgs> combinedEvent = ((System.EventHandler<OutputDocumentJSONCompletedEventArgs>)(System.Delegate.Combine(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.hy, combinedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.outputDocumentJSONCompleted, combinedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
             remove {
-                System.EventHandler<OutputDocumentJSONCompletedEventArgs> inverseEvent = this.hy;
+                System.EventHandler<OutputDocumentJSONCompletedEventArgs> inverseEvent = this.outputDocumentJSONCompleted;
                 System.EventHandler<OutputDocumentJSONCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<OutputDocumentJSONCompletedEventArgs> removedEvent = ((System.EventHandler<OutputDocumentJSONCompletedEventArgs>)(System.Delegate.Remove(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.hy, removedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.outputDocumentJSONCompleted, removedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
@@ -458,22 +458,22 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         /// </summary>
         public event System.EventHandler<PrintDocumentCompletedEventArgs> PrintDocumentCompleted {
             add {
-                System.EventHandler<PrintDocumentCompletedEventArgs> inverseEvent = this.hz;
+                System.EventHandler<PrintDocumentCompletedEventArgs> inverseEvent = this.printDocumentCompleted;
                 System.EventHandler<PrintDocumentCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<PrintDocumentCompletedEventArgs> combinedEvent = ((System.EventHandler<PrintDocumentCompletedEventArgs>)(System.Delegate.Combine(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.hz, combinedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.printDocumentCompleted, combinedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
             remove {
-                System.EventHandler<PrintDocumentCompletedEventArgs> inverseEvent = this.hz;
+                System.EventHandler<PrintDocumentCompletedEventArgs> inverseEvent = this.printDocumentCompleted;
                 System.EventHandler<PrintDocumentCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<PrintDocumentCompletedEventArgs> removedEvent = ((System.EventHandler<PrintDocumentCompletedEventArgs>)(System.Delegate.Remove(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.hz, removedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.printDocumentCompleted, removedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
@@ -481,22 +481,22 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         
         public event System.EventHandler<PrintDocumentJSONCompletedEventArgs> PrintDocumentJSONCompleted {
             add {
-                System.EventHandler<PrintDocumentJSONCompletedEventArgs> inverseEvent = this.ia;
+                System.EventHandler<PrintDocumentJSONCompletedEventArgs> inverseEvent = this.printDocumentJSONCompleted;
                 System.EventHandler<PrintDocumentJSONCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<PrintDocumentJSONCompletedEventArgs> combinedEvent = ((System.EventHandler<PrintDocumentJSONCompletedEventArgs>)(System.Delegate.Combine(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.ia, combinedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.printDocumentJSONCompleted, combinedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
             remove {
-                System.EventHandler<PrintDocumentJSONCompletedEventArgs> inverseEvent = this.ia;
+                System.EventHandler<PrintDocumentJSONCompletedEventArgs> inverseEvent = this.printDocumentJSONCompleted;
                 System.EventHandler<PrintDocumentJSONCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<PrintDocumentJSONCompletedEventArgs> removedEvent = ((System.EventHandler<PrintDocumentJSONCompletedEventArgs>)(System.Delegate.Remove(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.ia, removedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.printDocumentJSONCompleted, removedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
@@ -508,22 +508,22 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         /// </summary>
         public event System.EventHandler<EmailDocumentCompletedEventArgs> EmailDocumentCompleted {
             add {
-                System.EventHandler<EmailDocumentCompletedEventArgs> inverseEvent = this.ib;
+                System.EventHandler<EmailDocumentCompletedEventArgs> inverseEvent = this.emailDocumentCompleted;
                 System.EventHandler<EmailDocumentCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<EmailDocumentCompletedEventArgs> combinedEvent = ((System.EventHandler<EmailDocumentCompletedEventArgs>)(System.Delegate.Combine(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.ib, combinedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.emailDocumentCompleted, combinedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
             remove {
-                System.EventHandler<EmailDocumentCompletedEventArgs> inverseEvent = this.ib;
+                System.EventHandler<EmailDocumentCompletedEventArgs> inverseEvent = this.emailDocumentCompleted;
                 System.EventHandler<EmailDocumentCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<EmailDocumentCompletedEventArgs> removedEvent = ((System.EventHandler<EmailDocumentCompletedEventArgs>)(System.Delegate.Remove(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.ib, removedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.emailDocumentCompleted, removedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
@@ -531,22 +531,22 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         
         public event System.EventHandler<EmailDocumentJSONCompletedEventArgs> EmailDocumentJSONCompleted {
             add {
-                System.EventHandler<EmailDocumentJSONCompletedEventArgs> inverseEvent = this.ic;
+                System.EventHandler<EmailDocumentJSONCompletedEventArgs> inverseEvent = this.emailDocumentJSONCompleted;
                 System.EventHandler<EmailDocumentJSONCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<EmailDocumentJSONCompletedEventArgs> combinedEvent = ((System.EventHandler<EmailDocumentJSONCompletedEventArgs>)(System.Delegate.Combine(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.ic, combinedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.emailDocumentJSONCompleted, combinedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
             remove {
-                System.EventHandler<EmailDocumentJSONCompletedEventArgs> inverseEvent = this.ic;
+                System.EventHandler<EmailDocumentJSONCompletedEventArgs> inverseEvent = this.emailDocumentJSONCompleted;
                 System.EventHandler<EmailDocumentJSONCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<EmailDocumentJSONCompletedEventArgs> removedEvent = ((System.EventHandler<EmailDocumentJSONCompletedEventArgs>)(System.Delegate.Remove(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.ic, removedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.emailDocumentJSONCompleted, removedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
@@ -558,22 +558,22 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         /// </summary>
         public event System.EventHandler<RedactDocumentCompletedEventArgs> RedactDocumentCompleted {
             add {
-                System.EventHandler<RedactDocumentCompletedEventArgs> inverseEvent = this.id;
+                System.EventHandler<RedactDocumentCompletedEventArgs> inverseEvent = this.redactDocumentCompleted;
                 System.EventHandler<RedactDocumentCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<RedactDocumentCompletedEventArgs> combinedEvent = ((System.EventHandler<RedactDocumentCompletedEventArgs>)(System.Delegate.Combine(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.id, combinedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.redactDocumentCompleted, combinedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
             remove {
-                System.EventHandler<RedactDocumentCompletedEventArgs> inverseEvent = this.id;
+                System.EventHandler<RedactDocumentCompletedEventArgs> inverseEvent = this.redactDocumentCompleted;
                 System.EventHandler<RedactDocumentCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<RedactDocumentCompletedEventArgs> removedEvent = ((System.EventHandler<RedactDocumentCompletedEventArgs>)(System.Delegate.Remove(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.id, removedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.redactDocumentCompleted, removedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
@@ -581,22 +581,22 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         
         public event System.EventHandler<RedactDocumentJSONCompletedEventArgs> RedactDocumentJSONCompleted {
             add {
-                System.EventHandler<RedactDocumentJSONCompletedEventArgs> inverseEvent = this.ie;
+                System.EventHandler<RedactDocumentJSONCompletedEventArgs> inverseEvent = this.redactDocumentJSONCompleted;
                 System.EventHandler<RedactDocumentJSONCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<RedactDocumentJSONCompletedEventArgs> combinedEvent = ((System.EventHandler<RedactDocumentJSONCompletedEventArgs>)(System.Delegate.Combine(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.ie, combinedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.redactDocumentJSONCompleted, combinedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
             remove {
-                System.EventHandler<RedactDocumentJSONCompletedEventArgs> inverseEvent = this.ie;
+                System.EventHandler<RedactDocumentJSONCompletedEventArgs> inverseEvent = this.redactDocumentJSONCompleted;
                 System.EventHandler<RedactDocumentJSONCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<RedactDocumentJSONCompletedEventArgs> removedEvent = ((System.EventHandler<RedactDocumentJSONCompletedEventArgs>)(System.Delegate.Remove(inverseEvent, value)));
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.ie, removedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.redactDocumentJSONCompleted, removedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
@@ -607,26 +607,26 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         /// </summary>
         public event System.EventHandler<DocumentGetCompletedEventArgs> DocumentGetCompleted {
             add {
-                System.EventHandler<DocumentGetCompletedEventArgs> inverseEvent = this.ig;
+                System.EventHandler<DocumentGetCompletedEventArgs> inverseEvent = this.documentGetCompleted;
                 System.EventHandler<DocumentGetCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<DocumentGetCompletedEventArgs> combinedEvent = ((System.EventHandler<DocumentGetCompletedEventArgs>)(System.Delegate.Combine(inverseEvent, value)));
                     // As in every accessor here, the store happens only if the field still equals
                     // the snapshot taken for this attempt.
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.ig, combinedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.documentGetCompleted, combinedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }
             remove {
-                System.EventHandler<DocumentGetCompletedEventArgs> inverseEvent = this.ig;
+                System.EventHandler<DocumentGetCompletedEventArgs> inverseEvent = this.documentGetCompleted;
                 System.EventHandler<DocumentGetCompletedEventArgs> priorEvent;
                 do {
                     priorEvent = inverseEvent;
 					System.EventHandler<DocumentGetCompletedEventArgs> removedEvent = ((System.EventHandler<DocumentGetCompletedEventArgs>)(System.Delegate.Remove(inverseEvent, value)));
                     // A handler removed here does not stop a raise already in progress that took
                     // its snapshot before the swap.
-                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.ig, removedEvent, priorEvent);
+                    inverseEvent = System.Threading.Interlocked.CompareExchange(ref this.documentGetCompleted, removedEvent, priorEvent);
                 }
                 while ((inverseEvent != priorEvent));
             }

@@ -85,7 +85,7 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<AnnotationsInfoGetCompletedEventArgs> outEventHandler;
                 // Read the current invocation list once. Each loop pass then works from a
                 // snapshot, never from a field that may change mid-calculation.
-                outEventHandler = this.bp;
+                outEventHandler = this.annotationsInfoGetCompleted;
                 do {
                     // Remember the snapshot this pass is based on, so the exchange below can
                     // detect whether another thread replaced the list in the meantime.
@@ -99,7 +99,7 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                     // thread added handler B after this thread read list [A], the field holds [A,
                     // B]. The exchange then fails and returns [A, B], and the loop retries by
                     // combining onto [A, B], so B is not lost.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.bp, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.annotationsInfoGetCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -108,7 +108,7 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<AnnotationsInfoGetCompletedEventArgs> outEventHandler;
                 // Removal follows the same snapshot-and-retry pattern as add, so concurrent add
                 // and remove calls never overwrite one another.
-                outEventHandler = this.bp;
+                outEventHandler = this.annotationsInfoGetCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     // Delegate.Remove takes out the last occurrence of value only. Removing a
@@ -119,7 +119,7 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                     // The loop ends only when the field still held this pass's snapshot at the
                     // moment of the exchange, which means the removal took effect on the list that
                     // was actually current.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.bp, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.annotationsInfoGetCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -134,12 +134,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<AnnotationsInfoGetJSONCompletedEventArgs> outEventHandler;
                 // Same lock-free add as AnnotationsInfoGetCompleted. The field read here belongs
                 // to this event alone, so handlers never leak between operations.
-                outEventHandler = this.bq;
+                outEventHandler = this.annotationsInfoGetJSONCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<AnnotationsInfoGetJSONCompletedEventArgs> newEventHandler = ((System.EventHandler<AnnotationsInfoGetJSONCompletedEventArgs>)(System.Delegate.Combine(inEventHandler, value)));
                     // A failed exchange returns the newer list, and the loop retries against it.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.bq, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.annotationsInfoGetJSONCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -147,12 +147,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<AnnotationsInfoGetJSONCompletedEventArgs> inEventHandler;
                 System.EventHandler<AnnotationsInfoGetJSONCompletedEventArgs> outEventHandler;
                 // Lock-free removal. A missing or null handler leaves the list as it was.
-                outEventHandler = this.bq;
+                outEventHandler = this.annotationsInfoGetJSONCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<AnnotationsInfoGetJSONCompletedEventArgs> newEventHandler = ((System.EventHandler<AnnotationsInfoGetJSONCompletedEventArgs>)(System.Delegate.Remove(inEventHandler, value)));
                     // Retries until the exchange lands on an unchanged list.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.bq, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.annotationsInfoGetJSONCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -167,13 +167,13 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> outEventHandler;
                 // InboxFTReindex returns no result value, so its handlers receive the plain
                 // AsyncCompletedEventArgs. Error and Cancelled carry the whole outcome.
-                outEventHandler = this.br;
+                outEventHandler = this.inboxFTReindexCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> newEventHandler = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(inEventHandler, value)));
                     // If another thread changed the list between the read and the exchange, the
                     // loop rebuilds from the list it returns.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.br, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.inboxFTReindexCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -181,12 +181,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inEventHandler;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> outEventHandler;
                 // Removal uses the same compare-and-retry loop as add.
-                outEventHandler = this.br;
+                outEventHandler = this.inboxFTReindexCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> newEventHandler = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(inEventHandler, value)));
                     // Only the last matching occurrence is removed on each call.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.br, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.inboxFTReindexCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -201,13 +201,13 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> outEventHandler;
                 // This event shares its args type with InboxFTReindexCompleted but has its own
                 // field, so subscribing to one never fires the other.
-                outEventHandler = this.bs;
+                outEventHandler = this.inboxFTReindexJSONCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> newEventHandler = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(inEventHandler, value)));
                     // Compare-and-retry keeps concurrent subscriptions from overwriting each
                     // other.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.bs, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.inboxFTReindexJSONCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -215,12 +215,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inEventHandler;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> outEventHandler;
                 // Removal mirrors add. Removing an absent handler is a no-op.
-                outEventHandler = this.bs;
+                outEventHandler = this.inboxFTReindexJSONCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> newEventHandler = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(inEventHandler, value)));
                     // The exchange succeeds only against the snapshot this pass was built on.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.bs, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.inboxFTReindexJSONCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -234,13 +234,13 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<ChangePasswordCompletedEventArgs> inEventHandler;
                 System.EventHandler<ChangePasswordCompletedEventArgs> outEventHandler;
                 // Lock-free add for the ChangePassword completion handlers.
-                outEventHandler = this.bt;
+                outEventHandler = this.changePasswordCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<ChangePasswordCompletedEventArgs> newEventHandler = ((System.EventHandler<ChangePasswordCompletedEventArgs>)(System.Delegate.Combine(inEventHandler, value)));
                     // The loop retries whenever the exchange reports that another thread changed
                     // the list.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.bt, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.changePasswordCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -248,12 +248,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<ChangePasswordCompletedEventArgs> inEventHandler;
                 System.EventHandler<ChangePasswordCompletedEventArgs> outEventHandler;
                 // Lock-free removal. The result becomes null once the last handler is removed.
-                outEventHandler = this.bt;
+                outEventHandler = this.changePasswordCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<ChangePasswordCompletedEventArgs> newEventHandler = ((System.EventHandler<ChangePasswordCompletedEventArgs>)(System.Delegate.Remove(inEventHandler, value)));
                     // Compare-and-retry, as in every accessor of this class.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.bt, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.changePasswordCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -268,12 +268,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<ChangePasswordJSONCompletedEventArgs> outEventHandler;
                 // The JSON variant keeps its own handler list, separate from
                 // ChangePasswordCompleted.
-                outEventHandler = this.bu;
+                outEventHandler = this.changePasswordJSONCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<ChangePasswordJSONCompletedEventArgs> newEventHandler = ((System.EventHandler<ChangePasswordJSONCompletedEventArgs>)(System.Delegate.Combine(inEventHandler, value)));
                     // A failed exchange triggers a rebuild from the returned, newer list.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.bu, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.changePasswordJSONCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -281,12 +281,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<ChangePasswordJSONCompletedEventArgs> inEventHandler;
                 System.EventHandler<ChangePasswordJSONCompletedEventArgs> outEventHandler;
                 // Removal mirrors add.
-                outEventHandler = this.bu;
+                outEventHandler = this.changePasswordJSONCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<ChangePasswordJSONCompletedEventArgs> newEventHandler = ((System.EventHandler<ChangePasswordJSONCompletedEventArgs>)(System.Delegate.Remove(inEventHandler, value)));
                     // Only the last occurrence of the handler is dropped.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.bu, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.changePasswordJSONCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -300,12 +300,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<DocumentCheckOutCompletedEventArgs> inEventHandler;
                 System.EventHandler<DocumentCheckOutCompletedEventArgs> outEventHandler;
                 // Lock-free add for the DocumentCheckOut completion handlers.
-                outEventHandler = this.bv;
+                outEventHandler = this.documentCheckOutCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<DocumentCheckOutCompletedEventArgs> newEventHandler = ((System.EventHandler<DocumentCheckOutCompletedEventArgs>)(System.Delegate.Combine(inEventHandler, value)));
                     // The loop retries until no concurrent change intervened.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.bv, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.documentCheckOutCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -313,12 +313,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<DocumentCheckOutCompletedEventArgs> inEventHandler;
                 System.EventHandler<DocumentCheckOutCompletedEventArgs> outEventHandler;
                 // Removal uses the same snapshot-and-retry pattern.
-                outEventHandler = this.bv;
+                outEventHandler = this.documentCheckOutCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<DocumentCheckOutCompletedEventArgs> newEventHandler = ((System.EventHandler<DocumentCheckOutCompletedEventArgs>)(System.Delegate.Remove(inEventHandler, value)));
                     // Removing an absent handler leaves the list unchanged.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.bv, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.documentCheckOutCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -332,12 +332,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<DocumentCheckOutJSONCompletedEventArgs> inEventHandler;
                 System.EventHandler<DocumentCheckOutJSONCompletedEventArgs> outEventHandler;
                 // The check-out JSON variant keeps its own list.
-                outEventHandler = this.bw;
+                outEventHandler = this.documentCheckOutJSONCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<DocumentCheckOutJSONCompletedEventArgs> newEventHandler = ((System.EventHandler<DocumentCheckOutJSONCompletedEventArgs>)(System.Delegate.Combine(inEventHandler, value)));
                     // Compare-and-retry keeps concurrent adds from being lost.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.bw, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.documentCheckOutJSONCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -345,12 +345,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<DocumentCheckOutJSONCompletedEventArgs> inEventHandler;
                 System.EventHandler<DocumentCheckOutJSONCompletedEventArgs> outEventHandler;
                 // Removal mirrors add.
-                outEventHandler = this.bw;
+                outEventHandler = this.documentCheckOutJSONCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<DocumentCheckOutJSONCompletedEventArgs> newEventHandler = ((System.EventHandler<DocumentCheckOutJSONCompletedEventArgs>)(System.Delegate.Remove(inEventHandler, value)));
                     // The loop ends once the exchange hits the snapshot.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.bw, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.documentCheckOutJSONCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -364,12 +364,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<DocumentUndoCheckOutCompletedEventArgs> inEventHandler;
                 System.EventHandler<DocumentUndoCheckOutCompletedEventArgs> outEventHandler;
                 // Lock-free add for the DocumentUndoCheckOut completion handlers.
-                outEventHandler = this.bx;
+                outEventHandler = this.documentUndoCheckOutCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<DocumentUndoCheckOutCompletedEventArgs> newEventHandler = ((System.EventHandler<DocumentUndoCheckOutCompletedEventArgs>)(System.Delegate.Combine(inEventHandler, value)));
                     // The exchange retries on a concurrent change.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.bx, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.documentUndoCheckOutCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -377,12 +377,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<DocumentUndoCheckOutCompletedEventArgs> inEventHandler;
                 System.EventHandler<DocumentUndoCheckOutCompletedEventArgs> outEventHandler;
                 // Removal uses the same pattern.
-                outEventHandler = this.bx;
+                outEventHandler = this.documentUndoCheckOutCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<DocumentUndoCheckOutCompletedEventArgs> newEventHandler = ((System.EventHandler<DocumentUndoCheckOutCompletedEventArgs>)(System.Delegate.Remove(inEventHandler, value)));
                     // Only the last matching occurrence is removed.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.bx, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.documentUndoCheckOutCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -396,12 +396,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<DocumentUndoCheckOutJSONCompletedEventArgs> inEventHandler;
                 System.EventHandler<DocumentUndoCheckOutJSONCompletedEventArgs> outEventHandler;
                 // The undo check-out JSON variant keeps its own list.
-                outEventHandler = this.bz;
+                outEventHandler = this.documentUndoCheckOutJSONCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<DocumentUndoCheckOutJSONCompletedEventArgs> newEventHandler = ((System.EventHandler<DocumentUndoCheckOutJSONCompletedEventArgs>)(System.Delegate.Combine(inEventHandler, value)));
                     // Compare-and-retry as above.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.bz, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.documentUndoCheckOutJSONCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -409,12 +409,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<DocumentUndoCheckOutJSONCompletedEventArgs> inEventHandler;
                 System.EventHandler<DocumentUndoCheckOutJSONCompletedEventArgs> outEventHandler;
                 // Removal mirrors add.
-                outEventHandler = this.bz;
+                outEventHandler = this.documentUndoCheckOutJSONCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<DocumentUndoCheckOutJSONCompletedEventArgs> newEventHandler = ((System.EventHandler<DocumentUndoCheckOutJSONCompletedEventArgs>)(System.Delegate.Remove(inEventHandler, value)));
                     // A missing handler yields the list unchanged.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.bz, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.documentUndoCheckOutJSONCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -428,12 +428,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<DocumentCheckInCompletedEventArgs> inEventHandler;
                 System.EventHandler<DocumentCheckInCompletedEventArgs> outEventHandler;
                 // Lock-free add for the DocumentCheckIn completion handlers.
-                outEventHandler = this.ca;
+                outEventHandler = this.documentCheckInCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<DocumentCheckInCompletedEventArgs> newEventHandler = ((System.EventHandler<DocumentCheckInCompletedEventArgs>)(System.Delegate.Combine(inEventHandler, value)));
                     // The loop retries until the list was not changed concurrently.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.ca, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.documentCheckInCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -441,12 +441,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<DocumentCheckInCompletedEventArgs> inEventHandler;
                 System.EventHandler<DocumentCheckInCompletedEventArgs> outEventHandler;
                 // Removal uses the same snapshot-and-retry pattern.
-                outEventHandler = this.ca;
+                outEventHandler = this.documentCheckInCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<DocumentCheckInCompletedEventArgs> newEventHandler = ((System.EventHandler<DocumentCheckInCompletedEventArgs>)(System.Delegate.Remove(inEventHandler, value)));
                     // Removal becomes null when the last handler goes.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.ca, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.documentCheckInCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -460,12 +460,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<DocumentCheckInJSONCompletedEventArgs> inEventHandler;
                 System.EventHandler<DocumentCheckInJSONCompletedEventArgs> outEventHandler;
                 // The check-in JSON variant keeps its own list.
-                outEventHandler = this.cb;
+                outEventHandler = this.documentCheckInJSONCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<DocumentCheckInJSONCompletedEventArgs> newEventHandler = ((System.EventHandler<DocumentCheckInJSONCompletedEventArgs>)(System.Delegate.Combine(inEventHandler, value)));
                     // Compare-and-retry keeps concurrent subscriptions intact.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.cb, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.documentCheckInJSONCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -473,12 +473,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<DocumentCheckInJSONCompletedEventArgs> inEventHandler;
                 System.EventHandler<DocumentCheckInJSONCompletedEventArgs> outEventHandler;
                 // Removal mirrors add.
-                outEventHandler = this.cb;
+                outEventHandler = this.documentCheckInJSONCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<DocumentCheckInJSONCompletedEventArgs> newEventHandler = ((System.EventHandler<DocumentCheckInJSONCompletedEventArgs>)(System.Delegate.Remove(inEventHandler, value)));
                     // The loop ends once the exchange succeeds.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.cb, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.documentCheckInJSONCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -492,12 +492,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<DocumentGetVersionHistoryCompletedEventArgs> inEventHandler;
                 System.EventHandler<DocumentGetVersionHistoryCompletedEventArgs> outEventHandler;
                 // Lock-free add for the version history completion handlers.
-                outEventHandler = this.cc;
+                outEventHandler = this.documentGetVersionHistoryCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<DocumentGetVersionHistoryCompletedEventArgs> newEventHandler = ((System.EventHandler<DocumentGetVersionHistoryCompletedEventArgs>)(System.Delegate.Combine(inEventHandler, value)));
                     // Retries on a concurrent change.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.cc, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.documentGetVersionHistoryCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -505,12 +505,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<DocumentGetVersionHistoryCompletedEventArgs> inEventHandler;
                 System.EventHandler<DocumentGetVersionHistoryCompletedEventArgs> outEventHandler;
                 // Removal uses the same pattern.
-                outEventHandler = this.cc;
+                outEventHandler = this.documentGetVersionHistoryCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<DocumentGetVersionHistoryCompletedEventArgs> newEventHandler = ((System.EventHandler<DocumentGetVersionHistoryCompletedEventArgs>)(System.Delegate.Remove(inEventHandler, value)));
                     // Only the last occurrence is dropped.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.cc, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.documentGetVersionHistoryCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -524,12 +524,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<DocumentGetVersionHistoryJSONCompletedEventArgs> inEventHandler;
                 System.EventHandler<DocumentGetVersionHistoryJSONCompletedEventArgs> outEventHandler;
                 // The version history JSON variant keeps its own list.
-                outEventHandler = this.cd;
+                outEventHandler = this.documentGetVersionHistoryJSONCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<DocumentGetVersionHistoryJSONCompletedEventArgs> newEventHandler = ((System.EventHandler<DocumentGetVersionHistoryJSONCompletedEventArgs>)(System.Delegate.Combine(inEventHandler, value)));
                     // Compare-and-retry as above.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.cd, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.documentGetVersionHistoryJSONCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -537,12 +537,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<DocumentGetVersionHistoryJSONCompletedEventArgs> inEventHandler;
                 System.EventHandler<DocumentGetVersionHistoryJSONCompletedEventArgs> outEventHandler;
                 // Removal mirrors add.
-                outEventHandler = this.cd;
+                outEventHandler = this.documentGetVersionHistoryJSONCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<DocumentGetVersionHistoryJSONCompletedEventArgs> newEventHandler = ((System.EventHandler<DocumentGetVersionHistoryJSONCompletedEventArgs>)(System.Delegate.Remove(inEventHandler, value)));
                     // Removing an absent handler is a no-op.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.cd, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.documentGetVersionHistoryJSONCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -556,12 +556,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<DocumentSetMasterVersionCompletedEventArgs> inEventHandler;
                 System.EventHandler<DocumentSetMasterVersionCompletedEventArgs> outEventHandler;
                 // Lock-free add for the DocumentSetMasterVersion completion handlers.
-                outEventHandler = this.ce;
+                outEventHandler = this.documentSetMasterVersionCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<DocumentSetMasterVersionCompletedEventArgs> newEventHandler = ((System.EventHandler<DocumentSetMasterVersionCompletedEventArgs>)(System.Delegate.Combine(inEventHandler, value)));
                     // Retries until no concurrent change intervened.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.ce, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.documentSetMasterVersionCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -569,12 +569,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<DocumentSetMasterVersionCompletedEventArgs> inEventHandler;
                 System.EventHandler<DocumentSetMasterVersionCompletedEventArgs> outEventHandler;
                 // Removal uses the same pattern.
-                outEventHandler = this.ce;
+                outEventHandler = this.documentSetMasterVersionCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<DocumentSetMasterVersionCompletedEventArgs> newEventHandler = ((System.EventHandler<DocumentSetMasterVersionCompletedEventArgs>)(System.Delegate.Remove(inEventHandler, value)));
                     // The exchange succeeds only against this pass's snapshot.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.ce, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.documentSetMasterVersionCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -588,12 +588,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<DocumentSetMasterVersionJSONCompletedEventArgs> inEventHandler;
                 System.EventHandler<DocumentSetMasterVersionJSONCompletedEventArgs> outEventHandler;
                 // The set master version JSON variant keeps its own list.
-                outEventHandler = this.cf;
+                outEventHandler = this.documentSetMasterVersionJSONCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<DocumentSetMasterVersionJSONCompletedEventArgs> newEventHandler = ((System.EventHandler<DocumentSetMasterVersionJSONCompletedEventArgs>)(System.Delegate.Combine(inEventHandler, value)));
                     // Compare-and-retry keeps concurrent adds from being lost.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.cf, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.documentSetMasterVersionJSONCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -601,12 +601,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<DocumentSetMasterVersionJSONCompletedEventArgs> inEventHandler;
                 System.EventHandler<DocumentSetMasterVersionJSONCompletedEventArgs> outEventHandler;
                 // Removal mirrors add.
-                outEventHandler = this.cf;
+                outEventHandler = this.documentSetMasterVersionJSONCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<DocumentSetMasterVersionJSONCompletedEventArgs> newEventHandler = ((System.EventHandler<DocumentSetMasterVersionJSONCompletedEventArgs>)(System.Delegate.Remove(inEventHandler, value)));
                     // Only the last occurrence is removed.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.cf, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.documentSetMasterVersionJSONCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -620,12 +620,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<DocumentGetWorkingVersionIdCompletedEventArgs> inEventHandler;
                 System.EventHandler<DocumentGetWorkingVersionIdCompletedEventArgs> outEventHandler;
                 // Lock-free add for the working version id completion handlers.
-                outEventHandler = this.cg;
+                outEventHandler = this.documentGetWorkingVersionIdCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<DocumentGetWorkingVersionIdCompletedEventArgs> newEventHandler = ((System.EventHandler<DocumentGetWorkingVersionIdCompletedEventArgs>)(System.Delegate.Combine(inEventHandler, value)));
                     // Retries on a concurrent change.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.cg, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.documentGetWorkingVersionIdCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -633,12 +633,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<DocumentGetWorkingVersionIdCompletedEventArgs> inEventHandler;
                 System.EventHandler<DocumentGetWorkingVersionIdCompletedEventArgs> outEventHandler;
                 // Removal uses the same pattern.
-                outEventHandler = this.cg;
+                outEventHandler = this.documentGetWorkingVersionIdCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<DocumentGetWorkingVersionIdCompletedEventArgs> newEventHandler = ((System.EventHandler<DocumentGetWorkingVersionIdCompletedEventArgs>)(System.Delegate.Remove(inEventHandler, value)));
                     // A missing handler leaves the list unchanged.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.cg, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.documentGetWorkingVersionIdCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -652,12 +652,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<DocumentGetWorkingVersionIdJSONCompletedEventArgs> inEventHandler;
                 System.EventHandler<DocumentGetWorkingVersionIdJSONCompletedEventArgs> outEventHandler;
                 // The working version id JSON variant keeps its own list.
-                outEventHandler = this.ch;
+                outEventHandler = this.documentGetWorkingVersionIdJSONCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<DocumentGetWorkingVersionIdJSONCompletedEventArgs> newEventHandler = ((System.EventHandler<DocumentGetWorkingVersionIdJSONCompletedEventArgs>)(System.Delegate.Combine(inEventHandler, value)));
                     // Compare-and-retry as above.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.ch, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.documentGetWorkingVersionIdJSONCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -665,12 +665,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<DocumentGetWorkingVersionIdJSONCompletedEventArgs> inEventHandler;
                 System.EventHandler<DocumentGetWorkingVersionIdJSONCompletedEventArgs> outEventHandler;
                 // Removal mirrors add.
-                outEventHandler = this.ch;
+                outEventHandler = this.documentGetWorkingVersionIdJSONCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<DocumentGetWorkingVersionIdJSONCompletedEventArgs> newEventHandler = ((System.EventHandler<DocumentGetWorkingVersionIdJSONCompletedEventArgs>)(System.Delegate.Remove(inEventHandler, value)));
                     // The loop ends once the exchange lands.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.ch, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.documentGetWorkingVersionIdJSONCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -684,12 +684,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<DocumentGetMasterVersionIdCompletedEventArgs> inEventHandler;
                 System.EventHandler<DocumentGetMasterVersionIdCompletedEventArgs> outEventHandler;
                 // Lock-free add for the master version id completion handlers.
-                outEventHandler = this.ci;
+                outEventHandler = this.documentGetMasterVersionIdCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<DocumentGetMasterVersionIdCompletedEventArgs> newEventHandler = ((System.EventHandler<DocumentGetMasterVersionIdCompletedEventArgs>)(System.Delegate.Combine(inEventHandler, value)));
                     // Retries until the list was unchanged at the exchange.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.ci, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.documentGetMasterVersionIdCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -697,12 +697,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<DocumentGetMasterVersionIdCompletedEventArgs> inEventHandler;
                 System.EventHandler<DocumentGetMasterVersionIdCompletedEventArgs> outEventHandler;
                 // Removal uses the same pattern.
-                outEventHandler = this.ci;
+                outEventHandler = this.documentGetMasterVersionIdCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<DocumentGetMasterVersionIdCompletedEventArgs> newEventHandler = ((System.EventHandler<DocumentGetMasterVersionIdCompletedEventArgs>)(System.Delegate.Remove(inEventHandler, value)));
                     // Only the last occurrence is dropped.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.ci, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.documentGetMasterVersionIdCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -716,12 +716,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<DocumentGetMasterVersionIdJSONCompletedEventArgs> inEventHandler;
                 System.EventHandler<DocumentGetMasterVersionIdJSONCompletedEventArgs> outEventHandler;
                 // The master version id JSON variant keeps its own list.
-                outEventHandler = this.cj;
+                outEventHandler = this.documentGetMasterVersionIdJSONCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<DocumentGetMasterVersionIdJSONCompletedEventArgs> newEventHandler = ((System.EventHandler<DocumentGetMasterVersionIdJSONCompletedEventArgs>)(System.Delegate.Combine(inEventHandler, value)));
                     // Compare-and-retry keeps concurrent subscriptions intact.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.cj, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.documentGetMasterVersionIdJSONCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
@@ -729,12 +729,12 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
                 System.EventHandler<DocumentGetMasterVersionIdJSONCompletedEventArgs> inEventHandler;
                 System.EventHandler<DocumentGetMasterVersionIdJSONCompletedEventArgs> outEventHandler;
                 // Removal mirrors add.
-                outEventHandler = this.cj;
+                outEventHandler = this.documentGetMasterVersionIdJSONCompleted;
                 do {
                     inEventHandler = outEventHandler;
                     System.EventHandler<DocumentGetMasterVersionIdJSONCompletedEventArgs> newEventHandler = ((System.EventHandler<DocumentGetMasterVersionIdJSONCompletedEventArgs>)(System.Delegate.Remove(inEventHandler, value)));
                     // Removing an absent handler leaves the list as it was.
-                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.cj, newEventHandler, inEventHandler);
+                    outEventHandler = System.Threading.Interlocked.CompareExchange(ref this.documentGetMasterVersionIdJSONCompleted, newEventHandler, inEventHandler);
                 } 
                 while ((inEventHandler != outEventHandler));
             }
