@@ -362,7 +362,7 @@ namespace lanvavex.SilverlightMultiFileUpload.WCFService {
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IDocumentService/ProcessGetList", ReplyAction="http://tempuri.org/IDocumentService/ProcessGetListResponse")]
         System.IAsyncResult BeginProcessGetList(int skip, int take, System.AsyncCallback callback, object asyncState);
         
-        ArrayOfProcess EndProcessGetList(out int total, System.IAsyncResult result);
+        Process[] EndProcessGetList(out int total, System.IAsyncResult result);
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
